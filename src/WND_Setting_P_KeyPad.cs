@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Main;
+using static Remote.Main;
 
 namespace Remote {
 	/// <summary>

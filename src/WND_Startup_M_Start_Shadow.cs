@@ -5,7 +5,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Main;
+using static Remote.Main;
 
 #endregion // Using Directives
 namespace Remote

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Resources;
 using Remote.Properties;
-using Main;
+using static Remote.Main;
 using Remote;
 
 namespace Remote
