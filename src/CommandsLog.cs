@@ -51,7 +51,7 @@ namespace Remote {
         /// array length is clamped, and zero or negative gives "". X2 is only a minimum width, so
         /// chars above 0xFF print more digits.
         /// </summary>
-        static private string GetArrayString(char[] array, int len) {
+        static internal string GetArrayString(char[] array, int len) {
             string str="";
             if (len > array.Length) {
                 len = array.Length;
@@ -73,7 +73,7 @@ namespace Remote {
         /// above. For example, "AB\rC" gives " (AB)". If the first char is not printable, the
         /// result is "".
         /// </summary>
-        private static string GetAsciiString(char[] array, int len) {
+        internal static string GetAsciiString(char[] array, int len) {
             string str = "";
             string ascii_str = "";
             if (len > array.Length) {
