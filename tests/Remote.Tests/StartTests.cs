@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace Remote.Tests
+{
+    public class StartTests : MainTest
+    {
+        [Fact]
+        public void TheWindowOpensWithItsResources()
+        {
+            Assert.NotNull(Properties.Resources.Set_gray);
+            Assert.NotNull(Properties.Resources.vController);
+            Assert.Equal(Lang.Resource.STR_SETTING, Find<Label>(m_Main, "label_Setting").Text);
+            Assert.True(StartUp.Visible);
+            Assert.NotNull(Find<PictureBox>(StartUp, "pictureBox_Display").Image);
+        }
+    }
+}
