@@ -622,7 +622,8 @@ namespace Remote
 
                 string str_val = MacroEdit.GetMarcoValueString(marco);
 
-                char[] cmd = marco.command;
+                // A copy, so the value set below does not change the shared command table.
+                char[] cmd = (char[])marco.command.Clone();
                 char[] res = new char[cmd.Length];
 
                 // For LIST entries string_dict takes precedence over integer_dict. When both are
