@@ -1139,15 +1139,20 @@ namespace Remote
                 return;
             }
 
-            // Asks for confirmation only after the cheap guards have passed.
-            if (MessageBox.Show(m_strAskIfDelete, m_strWarning, MessageBoxButtons.YesNo) != DialogResult.Yes)
+            DataRow drow = m_DataSet.Tables[TABLE_NAME].Rows.Find(m_StrRowID);
+            if (drow == null)
+            {
+                return;
+            }
+
+            // Asks for confirmation only after the cheap guards have passed, naming the row.
+            if (MessageBox.Show(string.Format(m_strAskIfDelete, drow[TABLE_ITEMNAME], drow[TABLE_DEST]), m_strWarning, MessageBoxButtons.YesNo) != DialogResult.Yes)
             {
                 return;
             }
 
             try
             {
-                DataRow drow = m_DataSet.Tables[TABLE_NAME].Rows.Find(m_StrRowID);
                 if (drow != null)
                 {
                     m_DataSet.Tables[TABLE_NAME].Rows.Remove(drow);
