@@ -123,6 +123,12 @@ namespace Remote
         public WND_MAIN_Schedule_M(Main.TURN_POWER turn_cb, Main.GET_POWER get_cb)
         {
             InitializeComponent();
+            // Mono's grid throws while it binds a table to columns sized by their cells, so there
+            // the columns keep their set widths.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+            }
             m_TurnPowerCallback = turn_cb;
             m_GetPowerCallback = get_cb;
 
