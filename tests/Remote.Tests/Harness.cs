@@ -21,7 +21,7 @@ namespace Remote.Tests
         static DeviceStandIn.Program s_Device;
         static DeviceStandIn.Program s_Device2;
 
-        protected readonly Main m_Main;
+        protected Main m_Main;
         readonly string m_OldDir = Directory.GetCurrentDirectory();
         readonly string m_Dir = Path.Combine(Path.GetTempPath(), "remote-test-" + Guid.NewGuid().ToString("N"));
 
@@ -41,6 +41,18 @@ namespace Remote.Tests
             Settings.Default.Reset();
             Settings.Default.ProductType = product;
 
+            m_Main = new Main();
+            m_Main.Show();
+            Pump();
+        }
+
+        /// <summary>
+        /// Closes the window and starts the program again in the same working folder.
+        /// </summary>
+        protected void Restart()
+        {
+            m_Main.Close();
+            m_Main.Dispose();
             m_Main = new Main();
             m_Main.Show();
             Pump();

@@ -1,0 +1,136 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Remote.Tests
+{
+    /// <summary>
+    /// The display product over TCP to the stand-in on port 5000.
+    /// </summary>
+    public class DisplayTests : MainTest
+    {
+        [Fact]
+        public void PowerOnAndOffById()
+        {
+            ConnectTcp();
+            WND_Startup_M_Start start = StartUp.GetStartWindow();
+            Find<NumericUpDown>(start, "numericUpDown_ID").Value = 3;
+
+            Click(Find<PictureBox>(start, "pictureBox_PowerOn"));
+            Assert.Equal("803rl001\r", Ask(5000, "803gl000\r"));
+            Assert.Equal(WND_Startup_M_Start.POWER_STATUS.ON, start._POWER_STATUS);
+
+            Click(Find<PictureBox>(start, "pictureBox_PowerOff"));
+            Assert.Equal("803rl000\r", Ask(5000, "803gl000\r"));
+        }
+
+        [Fact]
+        public void PowerOnByAllAndByGroup()
+        {
+            ConnectTcp();
+            WND_Startup_M_Start start = StartUp.GetStartWindow();
+            Ask(5000, "899s!000\r");
+
+            Find<TextBox>(start, "textBox_Group").Text = "12, 14";
+            Find<CheckBox>(start, "checkBox_Group").Checked = true;
+            Click(Find<PictureBox>(start, "pictureBox_PowerOn"));
+            Assert.Equal("812rl001\r", Ask(5000, "812gl000\r"));
+            Assert.Equal("814rl001\r", Ask(5000, "814gl000\r"));
+            Assert.Equal("813rl000\r", Ask(5000, "813gl000\r"));
+
+            Find<CheckBox>(start, "checkBox_Group").Checked = false;
+            Find<CheckBox>(start, "checkBox_All").Checked = true;
+            Click(Find<PictureBox>(start, "pictureBox_PowerOff"));
+            Assert.Equal("812rl000\r", Ask(5000, "812gl000\r"));
+            Assert.Equal("813rl000\r", Ask(5000, "813gl000\r"));
+        }
+
+        [Fact]
+        public void PictureBrightnessIsSetAndReadBack()
+        {
+            ConnectTcp();
+            Find<NumericUpDown>(StartUp.GetStartWindow(), "numericUpDown_ID").Value = 4;
+            WND_Setting_M_Picture picture = OpenSettingTab<WND_Setting_M_Picture>("pictureBox_Picture");
+
+            Field<CustomSlideBar>(picture, "sb_Brightness").UpdateValue(62);
+            Click(Find<PictureBox>(picture, "pictureBox_Set_Brightness"));
+            Assert.Equal("804rb062\r", Ask(5000, "804gb000\r"));
+
+            Ask(5000, "804s$037\r");
+            Click(Find<PictureBox>(picture, "pictureBox_Get_Brightness"));
+            Assert.Equal("37", Find<Label>(picture, "label_Value_Brightness").Text);
+        }
+
+        [Fact]
+        public void TilingIsSetAndReadBack()
+        {
+            ConnectTcp();
+            Find<NumericUpDown>(StartUp.GetStartWindow(), "numericUpDown_ID").Value = 5;
+            WND_Setting_M_Tiling tiling = OpenSettingTab<WND_Setting_M_Tiling>("pictureBox_Tiling");
+
+            Find<NumericUpDown>(tiling, "numericUpDown_H").Value = 3;
+            Find<NumericUpDown>(tiling, "numericUpDown_V").Value = 2;
+            Click(Find<PictureBox>(tiling, "pictureBox_Set_HV"));
+            Assert.Equal("805rx032\r", Ask(5000, "805gx000\r"));
+
+            Find<ComboBox>(tiling, "comboBox_Mode").SelectedIndex = 1;
+            Click(Find<PictureBox>(tiling, "pictureBox_Set_Mode"));
+            Assert.Equal("805rv001\r", Ask(5000, "805gv000\r"));
+
+            Ask(5000, "805sR047\r");
+            Ask(5000, "805sS009\r");
+            Click(Find<PictureBox>(tiling, "pictureBox_Get_HV"));
+            Click(Find<PictureBox>(tiling, "pictureBox_Get_Position"));
+            Assert.Equal(4, Find<NumericUpDown>(tiling, "numericUpDown_H").Value);
+            Assert.Equal(7, Find<NumericUpDown>(tiling, "numericUpDown_V").Value);
+            Assert.Equal(9, Find<NumericUpDown>(tiling, "numericUpDown_Position").Value);
+        }
+
+        [Fact]
+        public void MacroRunsItsCommandsAndShowsThem()
+        {
+            File.WriteAllText("Macro_M.xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><MACROS><MACRO_1><INSTRUCTION_1>Set power on</INSTRUCTION_1><INSTRUCTION_2>Set brightness 40</INSTRUCTION_2></MACRO_1></MACROS>");
+            ConnectTcp();
+            Find<NumericUpDown>(StartUp.GetStartWindow(), "numericUpDown_ID").Value = 6;
+            Ask(5000, "806s!000\r");
+            WND_Setting_M_Macro macro = OpenSettingTab<WND_Setting_M_Macro>("pictureBox_Macro");
+
+            Click(Find<PictureBox>(macro, "pictureBox_ExecuteMacro1"));
+
+            Assert.Equal("806rl001\r", Ask(5000, "806gl000\r"));
+            Assert.Equal("806rb040\r", Ask(5000, "806gb000\r"));
+            Assert.True(Find<Panel>(m_Main, "panel_Command").Visible);
+            Assert.Contains("(806s$040)", Find<TextBox>(m_Main, "textBox_Debug").Text);
+        }
+
+        [Fact]
+        public void PowerOffStillSwitchesOffAfterAPowerOnMacro()
+        {
+            File.WriteAllText("Macro_M.xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><MACROS><MACRO_1><INSTRUCTION_1>Set power on</INSTRUCTION_1></MACRO_1></MACROS>");
+            ConnectTcp();
+            WND_Startup_M_Start start = StartUp.GetStartWindow();
+            Find<NumericUpDown>(start, "numericUpDown_ID").Value = 9;
+            Click(Find<PictureBox>(OpenSettingTab<WND_Setting_M_Macro>("pictureBox_Macro"), "pictureBox_ExecuteMacro1"));
+            Assert.Equal("809rl001\r", Ask(5000, "809gl000\r"));
+
+            Click(Find<Label>(m_Main, "label_StartUp"));
+            Click(Find<PictureBox>(start, "pictureBox_PowerOff"));
+
+            Assert.Equal("809rl000\r", Ask(5000, "809gl000\r"));
+        }
+
+        [Fact]
+        public void TypedCommandIsSentAndItsReplyShown()
+        {
+            ConnectTcp();
+            Ask(5000, "807s!001\r");
+            Find<NumericUpDown>(StartUp.GetStartWindow(), "numericUpDown_ID").Value = 7;
+            Click(Find<Label>(m_Main, "label_Command"));
+
+            Find<TextBox>(m_Main, "textBox_Command").Text = "807gl000";
+            Click(Find<Button>(m_Main, "button_Send"));
+
+            Assert.Contains("Response: 0x38, 0x30, 0x37, 0x72, 0x6C, 0x30, 0x30, 0x31, 0x0D (807rl001)", Find<TextBox>(m_Main, "textBox_Debug").Text);
+        }
+    }
+}
