@@ -347,9 +347,34 @@ namespace Remote {
             this.pictureBox_HDMI2.Location = new System.Drawing.Point(361, 250);
             this.pictureBox_HDMI2.Size = new System.Drawing.Size(62, 31);
             // 
+            // label3
+            // 
+            this.label3.Location = new System.Drawing.Point(49, 61);
+            this.label3.Size = new System.Drawing.Size(2, 254);
+            // 
+            // label5
+            // 
+            this.label5.Location = new System.Drawing.Point(235, 61);
+            this.label5.Size = new System.Drawing.Size(2, 254);
+            // 
+            // label6
+            // 
+            this.label6.Location = new System.Drawing.Point(49, 59);
+            this.label6.Size = new System.Drawing.Size(375, 2);
+            // 
             // label7
             // 
             this.label7.Visible = false;
+            // 
+            // label8
+            // 
+            this.label8.Location = new System.Drawing.Point(422, 61);
+            this.label8.Size = new System.Drawing.Size(2, 254);
+            // 
+            // label9
+            // 
+            this.label9.Location = new System.Drawing.Point(49, 313);
+            this.label9.Size = new System.Drawing.Size(375, 2);
             // 
             // pictureBox_FreezeOn
             // 
@@ -573,7 +598,9 @@ namespace Remote {
             this.Controls.Add(this.pictureBox_S_Video);
             this.Controls.Add(this.pictureBox_BNC);
             this.Controls.Add(this.pictureBox_YPbPr);
+            this.Location = new System.Drawing.Point(60, 120);
             this.Name = "WND_Setting_P9_KeyPad";
+            this.Size = new System.Drawing.Size(477, 484);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_KeyPad_1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_KeyPad_2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_KeyPad_3)).EndInit();
