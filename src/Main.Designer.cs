@@ -92,7 +92,7 @@ namespace Remote
             // 
             this.label3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label3.ForeColor = System.Drawing.Color.White;
-            this.label3.Location = new System.Drawing.Point(570, 70);
+            this.label3.Location = new System.Drawing.Point(585, 70);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(2, 480);
             this.label3.TabIndex = 4;

@@ -307,6 +307,12 @@ namespace Remote
             m_Wnd_Setting.SetCurrentLanguage(m_ResourceManager);
             m_Wnd_Setting.SetItemsByGroup(IsAllOrGroupOrIpGroup());
 
+            // The start page keeps ID, All and Group only where its product has IDs: the binary
+            // projector carries none, and the Pro9 also takes ID 0.
+            WND_Startup_M_Start start_wnd = m_Wnd_StartUp.GetStartWindow();
+            start_wnd.EnableAllAndGroup(true);
+            start_wnd.EnableNumbericID(true);
+
             UpdateSchedulePage();
             UpdateStartShadow();
         }
@@ -326,8 +332,14 @@ namespace Remote
             return IsAllOrGroup() || m_Wnd_StartUp._IsIpGroup;
         }
 
+        /// <summary>
+        /// A product change closes the link too, so the saved state and both panels are brought
+        /// up to date here.
+        /// </summary>
         private void ConnectChanged()
         {
+            Settings.Default.SYNC_TcpConnected = m_Wnd_StartUp._IsTcpConnected;
+            m_Wnd_StartUp.GetTcpWindow().UpdateConnectButton();
             m_Wnd_TCP_Shadow.SyncData();
         }
 

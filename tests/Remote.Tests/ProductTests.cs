@@ -15,10 +15,13 @@ namespace Remote.Tests
             Assert.Same(StartUp.GetStartWindow(), Field<object>(m_Main, "m_ShadowStartWindow"));
             Assert.IsType<WND_Setting_P_KeyPad>(OpenSettingTab<WND_Setting_M_KeyPad>("pictureBox_KeyPad"));
             Assert.False(Find<PictureBox>(Setting, "pictureBox_Tiling").Visible);
+            Assert.False(Find<NumericUpDown>(StartUp.GetStartWindow(), "numericUpDown_ID").Enabled);
 
             Find<CheckBox>(StartUp, "checkBox_Pro9Series").Checked = true;
             Assert.Equal(2, Properties.Settings.Default.ProductType);
             Assert.IsType<WND_Setting_P9_KeyPad>(OpenSettingTab<WND_Setting_M_KeyPad>("pictureBox_KeyPad"));
+            Assert.True(Find<NumericUpDown>(StartUp.GetStartWindow(), "numericUpDown_ID").Enabled);
+            Assert.Equal(0, Find<NumericUpDown>(StartUp.GetStartWindow(), "numericUpDown_ID").Minimum);
 
             Click(Find<Label>(m_Main, "label_StartUp"));
             Click(Find<Label>(StartUp, "label_Display"));
