@@ -87,6 +87,31 @@ namespace Remote.Tests
         }
 
         [Fact]
+        public void SetupAudioAndKeypadPagesReachTheDisplay()
+        {
+            ConnectTcp();
+            Find<NumericUpDown>(StartUp.GetStartWindow(), "numericUpDown_ID").Value = 11;
+
+            WND_Setting_M_Setup setup = OpenSettingTab<WND_Setting_M_Setup>("pictureBox_Setup");
+            Find<ComboBox>(setup, "comboBox_PowerLock").SelectedIndex = 1;
+            Click(Find<PictureBox>(setup, "pictureBox_PowerLock_Set"));
+            Assert.Equal("811ro001\r", Ask(5000, "811go000\r"));
+            Find<ComboBox>(setup, "comboBox_PowerLock").SelectedIndex = 0;
+            Click(Find<PictureBox>(setup, "pictureBox_PowerLock_Get"));
+            Assert.Equal(1, Find<ComboBox>(setup, "comboBox_PowerLock").SelectedIndex);
+
+            WND_Setting_M_Audio audio = OpenSettingTab<WND_Setting_M_Audio>("pictureBox_Audio");
+            Field<CustomSlideBar>(audio, "sb_Volume").UpdateValue(33);
+            Click(Find<PictureBox>(audio, "pictureBox_Set_Volume"));
+            Assert.Equal("811rf033\r", Ask(5000, "811gf000\r"));
+
+            WND_Setting_M_KeyPad keypad = OpenSettingTab<WND_Setting_M_KeyPad>("pictureBox_KeyPad");
+            Click(Find<PictureBox>(keypad, "pictureBox_PowerOff"));
+            Assert.Equal("811rl000\r", Ask(5000, "811gl000\r"));
+            Assert.Equal(WND_Startup_M_Start.POWER_STATUS.OFF, StartUp.GetStartWindow()._POWER_STATUS);
+        }
+
+        [Fact]
         public void MacroRunsItsCommandsAndShowsThem()
         {
             File.WriteAllText("Macro_M.xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><MACROS><MACRO_1><INSTRUCTION_1>Set power on</INSTRUCTION_1><INSTRUCTION_2>Set brightness 40</INSTRUCTION_2></MACRO_1></MACROS>");
