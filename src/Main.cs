@@ -393,7 +393,7 @@ namespace Remote
                 bool bGroupResult = (ip_list.Length > 0);
                 foreach (string ip in ip_list)
                 {
-                    if (m_Wnd_StartUp.OpenTcp(ip, Settings.Default.TCP_Port.ToString()))
+                    if (WND_Startup_TCP.IsValidIPAddress(ip) && m_Wnd_StartUp.OpenTcp(ip, Settings.Default.TCP_Port.ToString()))
                     {
                         bGroupResult &= SendToIds(cmd, ref response, wait_response, CONNECTION_TYPE.TCP, id_array);
                         m_Wnd_StartUp.CloseTcp();

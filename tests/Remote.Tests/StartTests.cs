@@ -14,5 +14,20 @@ namespace Remote.Tests
             Assert.True(StartUp.Visible);
             Assert.NotNull(Find<PictureBox>(StartUp, "pictureBox_Display").Image);
         }
+
+        [Fact]
+        public void ClosingClosesTheLinkAndSavesTheSettings()
+        {
+            ConnectTcp();
+            WND_Startup_TCP tcp = StartUp.GetTcpWindow();
+
+            m_Main.Close();
+
+            Assert.False(tcp._IsConnected);
+            Properties.Settings.Default.Reload();
+            Assert.Equal("127.0.0.1", Properties.Settings.Default.TCP_IP);
+            Assert.False(Properties.Settings.Default.SYNC_TcpConnected);
+            Restart();
+        }
     }
 }
