@@ -84,9 +84,10 @@ namespace Remote
                 m_UpdateList.AddRange(m_List);
             }
 
-            // The form exists only to host one dialog and closes when that dialog returns.
+            // The form exists only to host one dialog and closes when that dialog returns. It is
+            // not disposed here: under Mono that makes ShowDialog throw, and the caller's work
+            // after the dialog is lost.
             Close();
-            Dispose();
         }
 
         protected override void Dispose(bool disposing)
