@@ -16,9 +16,17 @@ namespace Remote.Tests
             Ask(5000, "831s!000\r", "127.0.0.2");
             WND_Startup_M_Start start = StartUp.GetStartWindow();
             Find<NumericUpDown>(start, "numericUpDown_ID").Value = 31;
-            Settings.Default.IP_GROUP_IP = "127.0.0.1,127.0.0.2";
-            Settings.Default.IP_GROUP_ENABLED = "T,T";
-            start.RefreshIpGroupButton();
+            InDialog(Find<PictureBox>(start, "pictureBox_IpGroup"), dialog =>
+            {
+                foreach (string ip in new[] { "127.0.0.1", "127.0.0.2" })
+                {
+                    Find<TextBox>(dialog, "textBox_IP").Text = ip;
+                    Press(Find<PictureBox>(dialog, "pictureBox_Add"));
+                }
+                Press(Find<PictureBox>(dialog, "pictureBox_EnableAll"));
+                Press(Find<PictureBox>(dialog, "pictureBox_Close"));
+            });
+            Assert.True(start._IP_GROUP_ENABLED);
 
             Click(Find<PictureBox>(start, "pictureBox_PowerOn"));
 

@@ -129,6 +129,26 @@ namespace Remote.Tests
         }
 
         [Fact]
+        public void MacroIsRecordedInTheEditorAndSaved()
+        {
+            ConnectTcp();
+            Find<NumericUpDown>(StartUp.GetStartWindow(), "numericUpDown_ID").Value = 10;
+            WND_Setting_M_Macro macro = OpenSettingTab<WND_Setting_M_Macro>("pictureBox_Macro");
+
+            InDialog(Find<PictureBox>(macro, "pictureBox_EditMacro1"), editor =>
+            {
+                Find<ComboBox>(editor, "comboBox_MacroItem").SelectedItem = "Set brightness";
+                Find<NumericUpDown>(editor, "numericUpDown_SelectValue").Value = 45;
+                Press(Find<PictureBox>(editor, "pictureBox_Add"));
+                Press(Find<PictureBox>(editor, "pictureBox_Close"));
+            });
+            Click(Find<PictureBox>(macro, "pictureBox_ExecuteMacro1"));
+
+            Assert.Equal("810rb045\r", Ask(5000, "810gb000\r"));
+            Assert.Contains("Set brightness 45", File.ReadAllText("Macro_M.xml"));
+        }
+
+        [Fact]
         public void PowerOffStillSwitchesOffAfterAPowerOnMacro()
         {
             File.WriteAllText("Macro_M.xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><MACROS><MACRO_1><INSTRUCTION_1>Set power on</INSTRUCTION_1></MACRO_1></MACROS>");

@@ -3,7 +3,6 @@ using System.IO;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Remote.Properties;
 using Xunit;
@@ -97,8 +96,51 @@ namespace Remote.Tests
         /// </summary>
         protected static void Click(Control control)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            Press(control);
             Pump();
+        }
+
+        /// <summary>
+        /// A click inside a dialog, where the dialog's own loop runs the messages.
+        /// </summary>
+        protected static void Press(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Clicks opener and, while the dialogs it opens are up, hands the newest one to each step
+        /// in turn, as a user working in it would.
+        /// </summary>
+        protected static void InDialog(Control opener, params Action<Form>[] steps)
+        {
+            int step = 0;
+            int waited = 0;
+            Timer timer = new Timer();
+            timer.Interval = 300;
+            timer.Tick += (sender, e) =>
+            {
+                if (Application.OpenForms.Count <= 1)
+                {
+                    return;
+                }
+                if (step < steps.Length)
+                {
+                    timer.Stop();
+                    steps[step++](Application.OpenForms[Application.OpenForms.Count - 1]);
+                    timer.Start();
+                }
+                else if (++waited > 20)
+                {
+                    // A dialog that does not close after the last step would hang the run.
+                    Application.OpenForms[Application.OpenForms.Count - 1].Close();
+                }
+            };
+            timer.Start();
+            Click(opener);
+            timer.Stop();
+            Assert.Equal(steps.Length, step);
+            Assert.True(waited <= 20, "a dialog stayed open");
         }
 
         protected WND_MAIN_StartUp StartUp
