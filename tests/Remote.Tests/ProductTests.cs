@@ -65,7 +65,7 @@ namespace Remote.Tests
         public Pro9Tests() : base(2) { }
 
         [Fact]
-        public void PowerOnIsReadBackAndBrightnessSet()
+        public void PowerOnAndBrightnessReachThePro9()
         {
             ConnectTcp();
             WND_Startup_M_Start start = StartUp.GetStartWindow();
