@@ -456,11 +456,9 @@ namespace Remote
         private bool SendCommand(char[] cmd, out char[] response, WAIT_RESPONSE wait_response, CONNECTION_TYPE conn_type)
         {
             int resp_len = Commands.GetResponseLength(cmd);
+            // Left empty unless the reply ends at a marker.
             string wait_char = "";
-            if (!Commands.IsWaitCharCommand(cmd, ref wait_char))
-            {
-                wait_char = "";
-            }
+            Commands.IsWaitCharCommand(cmd, ref wait_char);
             char[] rspn = new char[Commands.MAX_RESPONSE_LENGTH];
 
             bool bSent;
