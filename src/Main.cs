@@ -140,6 +140,15 @@ namespace Remote
             }
             Settings.Default.SYNC_TcpConnected = false;
 
+            // Mono saves a setting that this session only read, never set, as empty, so there
+            // every setting is set to its own value before the save.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                foreach (System.Configuration.SettingsProperty property in Settings.Default.Properties)
+                {
+                    Settings.Default[property.Name] = Settings.Default[property.Name];
+                }
+            }
             // Nothing else saves the settings.
             Settings.Default.Save();
         }

@@ -30,6 +30,8 @@ namespace Remote.Tests
         {
             if (s_Device == null)
             {
+                // The settings of this run start from their defaults, in a folder of its own.
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "remote-test-settings-" + Guid.NewGuid().ToString("N")));
                 s_Device = new DeviceStandIn.Program();
                 s_Device.Start("127.0.0.1");
                 s_Device2 = new DeviceStandIn.Program();

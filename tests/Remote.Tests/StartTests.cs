@@ -27,6 +27,8 @@ namespace Remote.Tests
             Properties.Settings.Default.Reload();
             Assert.Equal("127.0.0.1", Properties.Settings.Default.TCP_IP);
             Assert.False(Properties.Settings.Default.SYNC_TcpConnected);
+            // Never read in a display session, it keeps its default.
+            Assert.Equal("115200", Properties.Settings.Default.Serial_BaudRate_Projector);
             Restart();
         }
     }
