@@ -1305,7 +1305,7 @@ namespace Remote
         private System.Windows.Forms.Label label_COM;
         private System.Windows.Forms.Label label_IP;
         private System.Windows.Forms.TextBox textBox_IP;
-        private System.Windows.Forms.DataGridView dataGridView1;
+        private ScheduleDataGridView dataGridView1;
         private System.Windows.Forms.Label label_On;
         private System.Windows.Forms.NumericUpDown numericUpDown_On_Hour;
         private System.Windows.Forms.Label label1;
@@ -1362,7 +1362,7 @@ namespace Remote
             this.textBox_IP = new System.Windows.Forms.TextBox();
             this.label_ID = new System.Windows.Forms.Label();
             this.numericUpDown_ID = new System.Windows.Forms.NumericUpDown();
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.dataGridView1 = new ScheduleDataGridView();
             this.label_On = new System.Windows.Forms.Label();
             this.numericUpDown_On_Hour = new System.Windows.Forms.NumericUpDown();
             this.label1 = new System.Windows.Forms.Label();
@@ -1909,5 +1909,22 @@ namespace Remote
             this.PerformLayout();
         }
         #endregion
+    }
+
+    /// <summary>
+    /// The schedule grid. On entering the empty last row, Mono's grid adds a row to the bound
+    /// table and, while the position moves to it, enters the row again; that second add commits
+    /// the first, empty row, which the PID key refuses. Under Mono the empty last row is therefore
+    /// left unbound, and Save adds the entry.
+    /// </summary>
+    internal class ScheduleDataGridView : DataGridView
+    {
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                base.OnUserAddedRow(e);
+            }
+        }
     }
 }

@@ -58,9 +58,7 @@ namespace Remote.Tests
             SaveRow(schedule, "Lobby", 22, DateTime.Now.AddHours(2));
             Restart();
             schedule = OpenSchedule();
-            DataGridView grid = Field<DataGridView>(schedule, "dataGridView1");
-            grid.CurrentCell = grid.Rows[0].Cells[2];
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, 0) });
+            SelectRow(Field<DataGridView>(schedule, "dataGridView1"), 0);
 
             string question = null;
             Timer answer = new Timer();
@@ -81,6 +79,36 @@ namespace Remote.Tests
             answer.Stop();
 
             Assert.Contains("Lobby (127.0.0.1)", question);
+        }
+
+        [Fact]
+        public void TheEmptyLastRowStartsANewEntryAndASelectedRowIsEdited()
+        {
+            WND_MAIN_Schedule_M schedule = OpenSchedule();
+            DataGridView grid = Field<DataGridView>(schedule, "dataGridView1");
+            SaveRow(schedule, "Lobby", 23, DateTime.Now.AddHours(2));
+            Assert.False(grid.Columns["PID"].Visible);
+
+            SelectRow(grid, grid.RowCount - 1);
+            Find<TextBox>(schedule, "textBox_Name").Text = "Hall";
+            Click(Find<PictureBox>(schedule, "pictureBox_Save"));
+            SelectRow(grid, 0);
+            Find<NumericUpDown>(schedule, "numericUpDown_Off_Minute").Value = 30;
+            Click(Find<PictureBox>(schedule, "pictureBox_Save"));
+
+            System.Data.DataTable table = Field<System.Data.DataSet>(schedule, "m_DataSet").Tables[0];
+            Assert.Equal(new object[] { "Lobby", "Hall" }, new[] { table.Rows[0]["Name"], table.Rows[1]["Name"] });
+            Assert.EndsWith(":30", table.Rows[0]["Off"].ToString());
+            Assert.Equal(3, grid.RowCount);
+        }
+
+        /// <summary>
+        /// What a click on a cell of the row raises.
+        /// </summary>
+        static void SelectRow(DataGridView grid, int row)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[2];
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, row) });
         }
 
         /// <summary>
