@@ -335,7 +335,7 @@ namespace Remote
             { "BNC", P9_SET_IS_BNC[6].ToString() + P9_SET_IS_BNC[7].ToString() },
             { "Component", P9_SET_IS_YPBPR[6].ToString() + P9_SET_IS_YPBPR[7].ToString() },
             { "DP", P9_SET_IS_DP[6].ToString() + P9_SET_IS_DP[7].ToString() },
-            { "HDBASET", "13" }
+            { "HDBASET", P9_SET_IS_HDBP[6].ToString() + P9_SET_IS_HDBP[7].ToString() }
         };
         /// <summary>
         /// Subtracting '0' turns the char at index 8 into its digit value. P9_SetCommandValue

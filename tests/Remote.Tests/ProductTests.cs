@@ -72,6 +72,9 @@ namespace Remote.Tests
             Find<NumericUpDown>(start, "numericUpDown_ID").Value = 0;
             Click(Find<PictureBox>(start, "pictureBox_PowerOn"));
             Assert.Equal("P2\r", Ask(WND_Startup_TCP.PROJECTOR_PRO9_TCP_PORT, "S00G0007\r"));
+            Find<ComboBox>(start, "comboBox_INPUT").SelectedItem = "HDBASET";
+            Click(Find<PictureBox>(start, "pictureBox_Set_Source"));
+            Assert.Contains("(S00S0215)", Find<TextBox>(m_Main, "textBox_Debug").Text);
 
             WND_Setting_M_Picture picture = OpenSettingTab<WND_Setting_M_Picture>("pictureBox_Picture");
             Field<CustomSlideBar>(picture, "sb_Brightness").UpdateValue(44);
