@@ -436,15 +436,35 @@ namespace Remote
 
 
             // Read data
-                // Byte length
-                int byteLen = net_stream.EndRead(ar);
+                // Byte length. A connection the device reset ends like one it closed.
+                int byteLen;
+                try
+                {
+                    byteLen = net_stream.EndRead(ar);
+                }
+                catch (System.IO.IOException)
+                {
+                    byteLen = 0;
+                }
 
-                // Step 1: Copy byte to char array 
-                string tmpStr = Encoding.ASCII.GetString(m_State.Buffer, 0, byteLen);
-                // Each read replaces the buffer instead of appending to it. SendCommand only ever
-                // sees the latest chunk of at most BufferSize bytes, so a wait marker or reply
-                // split across two reads is seen only as its last part.
-                m_ReadDataBuffer = tmpStr.ToCharArray();
+                // No bytes: the device closed the connection. The port is closed on the UI thread,
+                // as a disconnect click does, unless it was closed or opened again meanwhile; no
+                // further read is started.
+                if (byteLen == 0)
+                {
+                    BeginInvoke(new MethodInvoker(delegate
+                    {
+                        if (m_State == ar.AsyncState)
+                            ConnectOrDisconnect();
+                    }));
+                    return;
+                }
+
+                // Step 1: Copy byte to char array, in the Latin-1 that commands are sent in
+                string tmpStr = Encoding.GetEncoding("iso-8859-1").GetString(m_State.Buffer, 0, byteLen);
+                // A read appends to the reply that the reads since SendCommand cleared the flag
+                // have brought, so a reply split across reads or longer than BufferSize is whole.
+                m_ReadDataBuffer = m_bGetData ? (new string(m_ReadDataBuffer) + tmpStr).ToCharArray() : tmpStr.ToCharArray();
                 // The flag is set after the buffer is assigned. Because the flag is volatile, a
                 // poller that sees true also sees the new buffer.
                 m_bGetData = true; // New data has arrived

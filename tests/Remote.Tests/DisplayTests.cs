@@ -1,5 +1,10 @@
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
+using Remote.Properties;
 using Xunit;
 
 namespace Remote.Tests
@@ -59,6 +64,42 @@ namespace Remote.Tests
             Ask(5000, "804s$037\r");
             Click(Find<PictureBox>(picture, "pictureBox_Get_Brightness"));
             Assert.Equal("37", Find<Label>(picture, "label_Value_Brightness").Text);
+        }
+
+        [Fact]
+        public void AReplyInTwoPartsIsReadWholeAndALinkTheDeviceClosesIsShownClosed()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Parse("127.0.0.4"), 5000);
+            listener.Start();
+            Thread device = new Thread(() =>
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                {
+                    NetworkStream stream = client.GetStream();
+                    stream.Read(new byte[64], 0, 64);
+                    stream.Write(Encoding.ASCII.GetBytes("804rb0"), 0, 6);
+                    Thread.Sleep(400);
+                    stream.Write(Encoding.ASCII.GetBytes("37\r"), 0, 3);
+                    Thread.Sleep(500);
+                }
+                listener.Stop();
+            });
+            device.Start();
+            ConnectTcp("127.0.0.4");
+            Find<NumericUpDown>(StartUp.GetStartWindow(), "numericUpDown_ID").Value = 4;
+            WND_Setting_M_Picture picture = OpenSettingTab<WND_Setting_M_Picture>("pictureBox_Picture");
+
+            Click(Find<PictureBox>(picture, "pictureBox_Get_Brightness"));
+            Assert.Equal("37", Find<Label>(picture, "label_Value_Brightness").Text);
+
+            device.Join();
+            for (int i = 0; i < 30 && StartUp.GetTcpWindow()._IsConnected; i++)
+            {
+                Thread.Sleep(100);
+                Pump();
+            }
+            Assert.False(StartUp.GetTcpWindow()._IsConnected);
+            Assert.False(Settings.Default.SYNC_TcpConnected);
         }
 
         [Fact]
