@@ -193,9 +193,10 @@ namespace Remote
             {
                 // Keeps at least 1000 ms between the end of the last command and this one, but
                 // only when a reply length is given. Example: the last command ended 300 ms ago,
-                // so this sleeps 700 ms.
+                // so this sleeps 700 ms. A negative gap, as before the first command once the
+                // tick count has turned negative, waits nothing.
                 int re_cmd_int = System.Environment.TickCount - m_bLastCommandTime;
-                if (re_cmd_int < 1000)
+                if (re_cmd_int >= 0 && re_cmd_int < 1000)
                 {
                     System.Threading.Thread.Sleep(1000 - re_cmd_int);
                 }
@@ -206,9 +207,10 @@ namespace Remote
             {
                 for (int i = 1; i <= 3; i++)
                 {
-                    // The count is cleared and stale input dropped before each write, so leftovers
-                    // from an earlier reply are not taken as this one.
+                    // The count and the buffer are cleared and stale input dropped before each
+                    // write, so leftovers from an earlier reply are not taken as this one.
                     m_SerialReadBytes = 0;
+                    System.Array.Clear(m_SerialReadData, 0, MAX_SERIAL_BUFFER);
                     m_Serial.DiscardInBuffer();
                     m_Serial.Write(cmd, 0, cmd.Length);
                     
@@ -223,9 +225,9 @@ namespace Remote
 
                         for (int j = 0; j < timeout / 10; j++)
                         {
-                            // This searches the whole shared buffer, not just the characters
-                            // counted as received. resp_len is passed by ref, and its value after
-                            // the call sets how much is copied.
+                            // This searches the whole shared buffer, cleared before the write,
+                            // not just the characters counted as received. resp_len is passed by
+                            // ref, and its value after the call sets how much is copied.
                             if (Commands.Array_Contain_String(m_SerialReadData,wait_char ,ref resp_len))
                             {
                                 found = true;
