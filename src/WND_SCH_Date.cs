@@ -148,8 +148,8 @@ namespace Remote
             int checkedLength = 0;
             bool[] checkedArr = GetDayCheckedArray(date_str);
 
-            // Returned before sizing, since a zero-width Bitmap throws.
-            if (date_str == "")
+            // Returned before sizing when no known day is set, since a zero-width Bitmap throws.
+            if (Array.IndexOf(checkedArr, true) < 0)
                 return Properties.Resources.empty;
 
             // Count the size.

@@ -102,6 +102,18 @@ namespace Remote.Tests
             Assert.Equal(3, grid.RowCount);
         }
 
+        [Fact]
+        public void ARowWithNoKnownDayShowsAnEmptyDayPicture()
+        {
+            SaveRow(OpenSchedule(), "Lobby", 24, DateTime.Now.AddHours(2));
+            string file = System.IO.File.ReadAllText("schedule.xml");
+            System.IO.File.WriteAllText("schedule.xml", System.Text.RegularExpressions.Regex.Replace(file, "<Date1>.*</Date1>", "<Date1>mon,tue</Date1>"));
+            Restart();
+
+            DataGridView grid = Field<DataGridView>(OpenSchedule(), "dataGridView1");
+            Assert.IsAssignableFrom<System.Drawing.Image>(grid.Rows[0].Cells["Date"].FormattedValue);
+        }
+
         /// <summary>
         /// What a click on a cell of the row raises.
         /// </summary>
