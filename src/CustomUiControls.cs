@@ -76,7 +76,7 @@ namespace Remote {
                 m_nArrow_X_Max = m_SlideBar.Left + BAR1_MAX_SLIDE_LOC - m_Arrow.Width / 2 + ARROW_DISTANCE;
             }
             else {
-                m_nArrow_X_Max = m_SlideBar.Left + BAR2_MAX_SLIDE_LOC - m_Arrow.Width / 2 + ARROW_DISTANCE;
+                m_nArrow_X_Max = m_SlideBar.Left + BAR2_SLIDE_START_LOC + BAR2_MAX_SLIDE_LOC - m_Arrow.Width / 2 + ARROW_DISTANCE;
             }
             UpdateValue();
         }
