@@ -275,9 +275,10 @@ namespace Remote
                     numericUpDown_TwoValue_1.Visible = false;
                     numericUpDown_TwoValue_2.Visible = false;
 
-                    numericUpDown_SelectValue.Value = ms.current_val;
+                    // The range is set before the value, which must lie inside it.
                     numericUpDown_SelectValue.Minimum = ms.min_val;
                     numericUpDown_SelectValue.Maximum = ms.max_val;
+                    numericUpDown_SelectValue.Value = ms.current_val;
                     break;
 
                 case WND_Setting_M_Macro.MACRO_TYPE.TWO_VALUE:
@@ -286,14 +287,14 @@ namespace Remote
                     numericUpDown_TwoValue_1.Visible = true;
                     numericUpDown_TwoValue_2.Visible = true;
 
-                    numericUpDown_TwoValue_1.Value = ms.current_val;
                     numericUpDown_TwoValue_1.Minimum = ms.min_val;
                     numericUpDown_TwoValue_1.Maximum = ms.max_val;
+                    numericUpDown_TwoValue_1.Value = ms.current_val;
 
-                    numericUpDown_TwoValue_2.Value = ms.current_val2;
                     // Both digit boxes share the macro's single min/max range.
                     numericUpDown_TwoValue_2.Minimum = ms.min_val;
                     numericUpDown_TwoValue_2.Maximum = ms.max_val;
+                    numericUpDown_TwoValue_2.Value = ms.current_val2;
                     break;
 
                 default:
