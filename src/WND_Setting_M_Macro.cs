@@ -51,6 +51,13 @@ namespace Remote
         {
             {"off", 2}, {"on", 1},
         };
+        /// <summary>
+        /// The monitor's colour modes, numbered in the order the picture page lists and sends them.
+        /// </summary>
+        public Dictionary<string, int> DICT_M_COLOR_MODE = new Dictionary<string, int>
+        {
+            {"Normal", 0}, {"Warm", 1}, {"Cold", 2}, {"Personal", 3},
+        };
 
         public static Dictionary<string, MACRO_STRUCT> DICT_MACRO = new Dictionary<string, MACRO_STRUCT>();
 
@@ -171,6 +178,11 @@ namespace Remote
         /// Slot index 0..4 corresponds to MACRO_1..MACRO_5 in the XML file.
         /// </summary>
         private List<MACRO_STRUCT>[] m_MarcoList = new List<MACRO_STRUCT>[TOTAL_MARCO_LIST];
+        /// <summary>
+        /// Set when the macro file could not be read, so that closing does not save the empty
+        /// slots over it.
+        /// </summary>
+        private bool m_bMacroFileUnread = false;
 
         private List<PictureBox> m_EditPicList = new List<PictureBox>();
         private List<PictureBox> m_ExecPicList = new List<PictureBox>();
@@ -324,7 +336,7 @@ namespace Remote
                 tmp.list = LIST_M_COLOR_MODE;
                 tmp.command = Commands.M_SET_COLOR_MODE;
                 tmp.string_dict = null;
-                tmp.integer_dict = null;
+                tmp.integer_dict = DICT_M_COLOR_MODE;
                 DICT_MACRO.Add(tmp.name, tmp);
             }
             else if (Properties.Settings.Default.ProductType == 1)
@@ -405,7 +417,7 @@ namespace Remote
         {
 
             // Saving when the handle is destroyed keeps slot contents persisted when the panel
-            // closes.
+            // closes, unless the file could not be read.
             this.HandleDestroyed += new EventHandler(WND_Setting_M_Macro_HandleDestroyed);
 
             // Load can fire more than once. This check keeps the picture boxes from being added
@@ -434,7 +446,8 @@ namespace Remote
         }
         private void WND_Setting_M_Macro_HandleDestroyed(object sender, EventArgs e)
         {
-            SaveMacro();
+            if (!m_bMacroFileUnread)
+                SaveMacro();
         }
 
         public void SetCurrentLanguage(ResourceManager rm)
@@ -454,6 +467,7 @@ namespace Remote
         //////////////////////////////////////////////////////////////////////////////////////////////
         private void LoadMacro()
         {
+            m_bMacroFileUnread = false;
             try
             {
                 // The lists are recreated before the file check. A missing file or a failed load
@@ -507,8 +521,12 @@ namespace Remote
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                // The file is kept as it is until a macro is edited, and the user is told why
+                // the slots are empty.
+                m_bMacroFileUnread = true;
+                MessageBox.Show(ex.Message, m_ResourceManager.GetString("STR_WARNING"));
             }
         }
         /// <summary>
@@ -561,8 +579,12 @@ namespace Remote
                 // A bare file name is resolved against the process's current directory.
                 xmlDoc.Save(macroXml);
             }
-            catch
+            catch (Exception ex)
             {
+                // Told after an edit. Closing saves the same slots again with the page already
+                // hidden, when a message box would keep the program from ending.
+                if (Visible)
+                    MessageBox.Show(ex.Message, m_ResourceManager.GetString("STR_WARNING"));
             }
         }
 
@@ -627,8 +649,8 @@ namespace Remote
                 char[] res = new char[cmd.Length];
 
                 // For LIST entries string_dict takes precedence over integer_dict. When both are
-                // null, as for the monitor's "Select color mode", the stored command is sent
-                // unchanged. The value string must be a key of the chosen dictionary.
+                // null, the stored command is sent unchanged. The value string must be a key of
+                // the chosen dictionary.
                 if (marco.type == MACRO_TYPE.LIST)
                 {
                     if (marco.string_dict != null)

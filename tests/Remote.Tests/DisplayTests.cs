@@ -155,7 +155,7 @@ namespace Remote.Tests
         [Fact]
         public void MacroRunsItsCommandsAndShowsThem()
         {
-            File.WriteAllText("Macro_M.xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><MACROS><MACRO_1><INSTRUCTION_1>Set power on</INSTRUCTION_1><INSTRUCTION_2>Set brightness 40</INSTRUCTION_2></MACRO_1></MACROS>");
+            File.WriteAllText("Macro_M.xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><MACROS><MACRO_1><INSTRUCTION_1>Set power on</INSTRUCTION_1><INSTRUCTION_2>Set brightness 40</INSTRUCTION_2><INSTRUCTION_3>Select color mode Warm</INSTRUCTION_3></MACRO_1></MACROS>");
             ConnectTcp();
             Find<NumericUpDown>(StartUp.GetStartWindow(), "numericUpDown_ID").Value = 6;
             Ask(5000, "806s!000\r");
@@ -167,6 +167,7 @@ namespace Remote.Tests
             Assert.Equal("806rb040\r", Ask(5000, "806gb000\r"));
             Assert.True(Find<Panel>(m_Main, "panel_Command").Visible);
             Assert.Contains("(806s$040)", Find<TextBox>(m_Main, "textBox_Debug").Text);
+            Assert.Contains("(806s)001)", Find<TextBox>(m_Main, "textBox_Debug").Text);
         }
 
         [Fact]
@@ -187,6 +188,27 @@ namespace Remote.Tests
 
             Assert.Equal("810rb045\r", Ask(5000, "810gb000\r"));
             Assert.Contains("Set brightness 45", File.ReadAllText("Macro_M.xml"));
+        }
+
+        [Fact]
+        public void AnUnreadableMacroFileIsReportedAndKeptAndAFailedSaveIsReported()
+        {
+            OpenSettingTab<WND_Setting_M_Macro>("pictureBox_Macro");
+            Click(Find<Label>(StartUp, "label_Projector"));
+            string broken = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><MACROS><MACRO_1><INSTRUCTION_1>Set power on</INSTRUCTION_1>";
+            File.WriteAllText("Macro_M.xml", broken);
+            InDialog(Find<Label>(StartUp, "label_Display"), message => message.Close());
+            m_Main.Close();
+            Assert.Equal(broken, File.ReadAllText("Macro_M.xml"));
+
+            File.Delete("Macro_M.xml");
+            Directory.CreateDirectory("Macro_M.xml");
+            Restart();
+            WND_Setting_M_Macro macro = OpenSettingTab<WND_Setting_M_Macro>("pictureBox_Macro");
+            InDialog(Find<PictureBox>(macro, "pictureBox_EditMacro1"),
+                editor => Press(Find<PictureBox>(editor, "pictureBox_Close")),
+                message => message.Close());
+            Directory.Delete("Macro_M.xml");
         }
 
         [Fact]
