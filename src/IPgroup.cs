@@ -316,7 +316,7 @@ namespace Remote
 			{
 				int num = this.checkedListBox_IP.SelectedIndex;
 				string item = this.checkedListBox_IP.SelectedItem.ToString();
-				this.checkedListBox_IP.Items.Remove(item);
+				this.checkedListBox_IP.Items.RemoveAt(num);
 				// Keeps the selection at the same position, or on the last item when the last one
 				// was removed: removing index 2 of 3 selects index 1.
 				if (this.checkedListBox_IP.Items.Count > 0)
