@@ -61,11 +61,13 @@ namespace Remote
             {
                 IPgroup ipg = new IPgroup(m_ResourceManager);
                 ipg.ShowDialog();
+                ipg.Dispose();
             }
             else if (m_GroupType == GROUP_TYPE.MAC)
             {
                 MACgroup macg = new MACgroup(m_ResourceManager);
                 macg.ShowDialog();
+                macg.Dispose();
             }
             else if (m_GroupType == GROUP_TYPE.MACRO)
             {
@@ -75,6 +77,7 @@ namespace Remote
                 // that one.
                 macroEdit.SetMacroList(ref m_List);
                 macroEdit.ShowDialog();
+                macroEdit.Dispose();
 
                 //원본 List를 수정한다
                 m_UpdateList.Clear();

@@ -613,6 +613,7 @@ namespace Remote
             wnd.SetMacroList(ref m_MarcoList[mi]);
 
             wnd.ShowDialog();
+            wnd.Dispose();
 
             // The execute button state is refreshed and the file saved right after editing, so a
             // new or emptied slot takes effect at once.

@@ -491,6 +491,7 @@ namespace Remote
             // ShowDialog blocks until the dialog closes, so the IP group state read next reflects
             // any edits made in it.
             frm.ShowDialog();
+            frm.Dispose();
 
             /* refresh IP group state */
             m_bIpGroupEnabled = IPgroup.IsIpGroupEnabled();
@@ -559,6 +560,7 @@ namespace Remote
         {
             Calling_Group frm = new Calling_Group(m_ResourceManager, Calling_Group.GROUP_TYPE.MAC);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pictureBox_Wake_Click(object sender, EventArgs e)
