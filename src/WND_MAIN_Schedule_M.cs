@@ -110,6 +110,7 @@ namespace Remote
         private System.Resources.ResourceManager m_ResourceManager;
         private volatile bool m_bInTimerWorking;
         private bool m_bIfTimeShown;
+        private int m_nLastRunMinute = -1;                      // Hour * 60 + minute of the last second-0 run
         private ListSortDirection m_lsdDevice = ListSortDirection.Ascending;
         private ListSortDirection m_lsdType = ListSortDirection.Ascending;
         private WND_SCH_Date m_WndScheduleDate = new WND_SCH_Date();
@@ -776,9 +777,9 @@ namespace Remote
                                     int hour_try = 0, min_try = 0;
 
                                     // At second 59 the loop still runs but switches nothing. Power
-                                    // commands go out only at second 0, and only for rows whose
-                                    // Enable1 is "Y".
-                                    if (sec == 0 && bEnableChecked == true)
+                                    // commands go out only at second 0, once a minute, and only for
+                                    // rows whose Enable1 is "Y".
+                                    if (sec == 0 && bEnableChecked == true && hour * 60 + min != m_nLastRunMinute)
                                     {
                                         int type = DEVICE_TYPE_LIST.IndexOf(drow[TABLE_DEVICE].ToString());
                                         bool bcheck;
@@ -816,6 +817,10 @@ namespace Remote
                                         }
                                     }
                                 }
+
+                                // A second tick within the same second 0 sends nothing again.
+                                if (sec == 0)
+                                    m_nLastRunMinute = hour * 60 + min;
 
                                 // Repaints so that changed error flags show up as red or white
                                 // destinations.
