@@ -395,18 +395,15 @@ namespace Remote
         private static bool IsCharArrayEqualCommand(char[] array, char[] cmd_array, int comp_len = -1)
         {
             //“8”和“S”开头的命令才需要跳过第1、2位（ID号）的比较
-            int N = array.Length;                       //用于判断指针越界
-            int M = cmd_array.Length;
-
-            int Comp_len = Math.Min(N, M);              //最小长度（防止array越界）
+            int len = Math.Min(array.Length, cmd_array.Length); //最小长度（防止array越界）
             bool result = true;                         //返回值
             if (comp_len != -1)                         //计算出比较长度（-1时比较全部）
-                Comp_len = Math.Min(Comp_len, comp_len);//取较小值
+                len = Math.Min(len, comp_len);          //取较小值
             // Positions 1 and 2 of '8' and 'S' commands hold the device ID that UpdateCommandById
             // writes, so they are skipped. A command addressed to ID 07 still matches a table
             // entry that holds 01. Only cmd_array[0] decides whether the skip applies.
             bool is_diff_comp = (cmd_array[0] == '8' || cmd_array[0] == 'S'); //8和S开头的比较值要特殊处理
-            for (int i = 0; i < Comp_len; i++)            //以短的一方为比较长度
+            for (int i = 0; i < len; i++)                 //以短的一方为比较长度
             {
                 if (is_diff_comp && (i == 1 || i == 2)) //8和S开头的比较值要特殊处理
                 {
@@ -433,8 +430,7 @@ namespace Remote
 
             try
             {
-                string coStr = new string(char_array);
-                int find_off = coStr.IndexOf(find_str);
+                int find_off = new string(char_array).IndexOf(find_str);
                 if (find_off >= 0)
                 {
                     total_len = find_off + find_str.Length;
@@ -701,7 +697,7 @@ namespace Remote
         {
             try
             {
-                if ((resp[0] != (char)0x05) || (cmd[1] != resp[1]))
+                if ((resp[0] != 0x05) || (cmd[1] != resp[1]))
                     return false;
 
                 // 0xFF at index 8 marks a negative value held in byte 7 as two's complement. For

@@ -56,7 +56,7 @@ namespace Remote
         /// <summary>
         /// TickCount in ms when the last SendCommand finished. It starts at 0.
         /// </summary>
-        private int m_bLastCommandTime;
+        private int m_nLastCommandTime;
 
         //pass through commands
         private Dictionary<string, string> DICT_PASS_THROUGH_STRING = new Dictionary<string, string>
@@ -195,7 +195,7 @@ namespace Remote
                 // only when a reply length is given. Example: the last command ended 300 ms ago,
                 // so this sleeps 700 ms. A negative gap, as before the first command once the
                 // tick count has turned negative, waits nothing.
-                int re_cmd_int = System.Environment.TickCount - m_bLastCommandTime;
+                int re_cmd_int = System.Environment.TickCount - m_nLastCommandTime;
                 if (re_cmd_int >= 0 && re_cmd_int < 1000)
                 {
                     System.Threading.Thread.Sleep(1000 - re_cmd_int);
@@ -292,7 +292,7 @@ namespace Remote
             CommandsLog.WriteLogSerialRsp(rspn, resp_len);
             // The timestamp is taken after the waits, so the one-second gap is measured from the
             // end of this exchange.
-            m_bLastCommandTime = System.Environment.TickCount;
+            m_nLastCommandTime = System.Environment.TickCount;
             System.Windows.Forms.Cursor.Current = oldCursor;
             return bResult;
         }
