@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Resources;
 using Remote.Properties;
-using static Remote.Main;
-using Remote;
 
 namespace Remote
 {
@@ -264,7 +262,7 @@ namespace Remote
         public bool SendCommand(char[] cmd, ref char[] rspn, ref int resp_len, Main.WAIT_RESPONSE wait_response, String wait_char)
         {
             bool bSuccess = false;
-            bool bWaitResp = (wait_response == Main.WAIT_RESPONSE.YES) ? true : false;
+            bool bWaitResp = (wait_response == Main.WAIT_RESPONSE.YES);
             Cursor current_cursor = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
 
@@ -311,7 +309,7 @@ namespace Remote
                         throw (new Exception("Time out!"));
 
                 // Copy rerverived byte to source array
-                    System.Array.Copy(m_ReadDataBuffer, rspn, (int)resp_len);
+                    System.Array.Copy(m_ReadDataBuffer, rspn, resp_len);
                     bSuccess = true;
                 }
                 // Case 2 : Wait specifily resp_length of data
@@ -335,13 +333,13 @@ namespace Remote
                     if (m_ReadDataBuffer.Length >= resp_len)
                     {
                         // Copy rerverived byte to source array
-                        System.Array.Copy(m_ReadDataBuffer, rspn, (int)resp_len);
+                        System.Array.Copy(m_ReadDataBuffer, rspn, resp_len);
                         bSuccess = true;
                     }
                     else // Read data length is not match!
                     {
                         // Copy rerverived byte to source array
-                        System.Array.Copy(m_ReadDataBuffer, rspn, (int)m_ReadDataBuffer.Length);
+                        System.Array.Copy(m_ReadDataBuffer, rspn, m_ReadDataBuffer.Length);
                         bSuccess = true; // External error is checked in caller function!
                     }
                 }

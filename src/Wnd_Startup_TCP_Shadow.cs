@@ -30,7 +30,7 @@ namespace Remote
             this.m_bIsShadow = true;
         }
 
-        private void WND_COMMON_TCP_Shadow_Load(object sender, EventArgs e)
+        private void WND_Startup_TCP_Shadow_Load(object sender, EventArgs e)
         {
             this.BackColor = System.Drawing.Color.Black;
         }
@@ -160,7 +160,7 @@ namespace Remote
             this.Location = new System.Drawing.Point(590, 314);
             this.Name = "WND_Startup_TCP_Shadow";
             this.Size = new System.Drawing.Size(160, 126);
-            this.Load += new System.EventHandler(this.WND_COMMON_TCP_Shadow_Load);
+            this.Load += new System.EventHandler(this.WND_Startup_TCP_Shadow_Load);
             this.Controls.SetChildIndex(this.pictureBox_TCP_icon, 0);
             this.Controls.SetChildIndex(this.label7, 0);
             this.Controls.SetChildIndex(this.label12, 0);
