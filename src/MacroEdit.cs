@@ -53,7 +53,7 @@ namespace Remote
         /// another can shadow it. Text matching no key leaves out_ms unchanged. A value that fails
         /// to parse leaves the values copied from the dictionary entry.
         /// </summary>
-        public static void StringToMarco(string in_str, ref WND_Setting_M_Macro.MACRO_STRUCT out_ms)
+        public static void StringToMacro(string in_str, ref WND_Setting_M_Macro.MACRO_STRUCT out_ms)
         {
             try
             {
@@ -108,7 +108,7 @@ namespace Remote
 
         /// <summary>
         /// The list box stores only this text, and the close button rebuilds macros from it through
-        /// StringToMarco. Any change here must stay parseable there. A LIST index out of range ends
+        /// StringToMacro. Any change here must stay parseable there. A LIST index out of range ends
         /// in the catch and returns "".
         /// </summary>
         public static string MacroToString(WND_Setting_M_Macro.MACRO_STRUCT in_ms)
@@ -148,7 +148,7 @@ namespace Remote
         /// <summary>
         /// Only LIST macros have value text. Every other type returns "".
         /// </summary>
-        public static string GetMarcoValueString(WND_Setting_M_Macro.MACRO_STRUCT in_ms)
+        public static string GetMacroValueString(WND_Setting_M_Macro.MACRO_STRUCT in_ms)
         {
             string str = "";
             try
@@ -247,7 +247,7 @@ namespace Remote
         /// <summary>
         /// Shows only the input control that matches the selected macro's type.
         /// </summary>
-        private void UpdateItemByMarco()
+        private void UpdateItemByMacro()
         {
             WND_Setting_M_Macro.MACRO_STRUCT ms = WND_Setting_M_Macro.DICT_MACRO[comboBox_MacroItem.Text.ToString()];
 
@@ -308,7 +308,7 @@ namespace Remote
 
         private void comboBox_MacroItem_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateItemByMarco();
+            UpdateItemByMacro();
         }
 
         /// <summary>
@@ -437,7 +437,7 @@ namespace Remote
             for (int i = 0; i < listBox_SelectedItems.Items.Count; i++)
             {
                 WND_Setting_M_Macro.MACRO_STRUCT ms = new WND_Setting_M_Macro.MACRO_STRUCT();
-                StringToMarco(listBox_SelectedItems.Items[i].ToString(), ref ms);
+                StringToMacro(listBox_SelectedItems.Items[i].ToString(), ref ms);
                 m_List.Add(ms);
             }
 

@@ -160,7 +160,7 @@ namespace Remote
         protected Main.SET_POWER_STATUS_CALLBACK m_SetPowerStatusCallback;
         private Main.SHOW_DEBUG_CALLBACK m_ShowDebugCallback;
 
-        private const int TOTAL_MARCO_LIST = 5;
+        private const int TOTAL_MACRO_LIST = 5;
 
         private const string MACRO_XML_MONITOR_NAME = "Macro_M.xml";
         private const string MACRO_XML_PROJECTOR_NAME = "Macro_P.xml";
@@ -170,14 +170,14 @@ namespace Remote
         /// These element names make up the file format. Changing them stops existing macro files
         /// from loading.
         /// </summary>
-        private const string XML_STR_BDOY = "MACROS";
+        private const string XML_STR_BODY = "MACROS";
         private const string XML_STR_MACRO = "MACRO_";
         private const string XML_STR_INSTRUCTION = "INSTRUCTION_";
 
         /// <summary>
         /// Slot index 0..4 corresponds to MACRO_1..MACRO_5 in the XML file.
         /// </summary>
-        private List<MACRO_STRUCT>[] m_MarcoList = new List<MACRO_STRUCT>[TOTAL_MARCO_LIST];
+        private List<MACRO_STRUCT>[] m_MacroList = new List<MACRO_STRUCT>[TOTAL_MACRO_LIST];
         /// <summary>
         /// Set when the macro file could not be read, so that closing does not save the empty
         /// slots over it.
@@ -457,10 +457,10 @@ namespace Remote
 
         private void UpdateButton()
         {
-            for (int pi = 0; pi < TOTAL_MARCO_LIST; pi++)
+            for (int pi = 0; pi < TOTAL_MACRO_LIST; pi++)
             {
                 // A slot can only be executed when it holds at least one instruction.
-                m_ExecPicList[pi].Enabled = m_MarcoList[pi].Count > 0;
+                m_ExecPicList[pi].Enabled = m_MacroList[pi].Count > 0;
             }
 
         }
@@ -472,9 +472,9 @@ namespace Remote
             {
                 // The lists are recreated before the file check. A missing file or a failed load
                 // therefore still leaves five non-null lists, which UpdateButton depends on.
-                for (int mi = 0; mi < TOTAL_MARCO_LIST; mi++)
+                for (int mi = 0; mi < TOTAL_MACRO_LIST; mi++)
                 {
-                    m_MarcoList[mi] = new List<MACRO_STRUCT>();
+                    m_MacroList[mi] = new List<MACRO_STRUCT>();
                 }
 
                 string macroXml = "";
@@ -501,13 +501,13 @@ namespace Remote
                     xmlDoc.XmlResolver = null;
                     xmlDoc.Load(macroXml);
 
-                    for (int mi = 0; mi < TOTAL_MARCO_LIST; mi++)
+                    for (int mi = 0; mi < TOTAL_MACRO_LIST; mi++)
                     {
                         // Instructions are numbered from 1 and read until the first missing
                         // number. Anything after a gap in the numbering is never loaded.
                         for (int i = 0; ; i++)
                         {
-                            string xPath = "/" + XML_STR_BDOY + "/" + XML_STR_MACRO + (mi + 1).ToString() + "/" + XML_STR_INSTRUCTION + (i + 1).ToString();
+                            string xPath = "/" + XML_STR_BODY + "/" + XML_STR_MACRO + (mi + 1).ToString() + "/" + XML_STR_INSTRUCTION + (i + 1).ToString();
                             XmlNode instruction = xmlDoc.DocumentElement.SelectSingleNode(xPath);
                             if (instruction == null)
                                 break;
@@ -515,8 +515,8 @@ namespace Remote
                             MACRO_STRUCT tmp = new MACRO_STRUCT();
                             // Each instruction is rebuilt from its text alone. The text format is
                             // whatever MacroEdit.MacroToString writes in SaveMacro.
-                            MacroEdit.StringToMarco(instruction.InnerText, ref tmp);
-                            m_MarcoList[mi].Add(tmp);
+                            MacroEdit.StringToMacro(instruction.InnerText, ref tmp);
+                            m_MacroList[mi].Add(tmp);
                         }
                     }
                 }
@@ -544,19 +544,19 @@ namespace Remote
                 // the first node.
                 xmlDoc.InsertBefore(xmlDeclaration, root);
 
-                XmlElement bodyElement = xmlDoc.CreateElement(string.Empty, XML_STR_BDOY, string.Empty);
+                XmlElement bodyElement = xmlDoc.CreateElement(string.Empty, XML_STR_BODY, string.Empty);
                 xmlDoc.AppendChild(bodyElement);
 
-                for (int mi = 0; mi < TOTAL_MARCO_LIST; mi++)
+                for (int mi = 0; mi < TOTAL_MACRO_LIST; mi++)
                 {
                     // Numbering starts at 1 to match the XPath built in LoadMacro.
                     XmlElement KeyElement = xmlDoc.CreateElement(string.Empty, (XML_STR_MACRO + (mi + 1).ToString()), string.Empty);
                     bodyElement.AppendChild(KeyElement);
 
-                    for (int i = 0; i < m_MarcoList[mi].Count; i++)
+                    for (int i = 0; i < m_MacroList[mi].Count; i++)
                     {
                         XmlElement InstructionElement = xmlDoc.CreateElement(string.Empty, XML_STR_INSTRUCTION + (i + 1).ToString(), string.Empty);
-                        XmlText valueText = xmlDoc.CreateTextNode(MacroEdit.MacroToString(m_MarcoList[mi][i]));
+                        XmlText valueText = xmlDoc.CreateTextNode(MacroEdit.MacroToString(m_MacroList[mi][i]));
                         InstructionElement.AppendChild(valueText);
                         KeyElement.AppendChild(InstructionElement);
                     }
@@ -610,7 +610,7 @@ namespace Remote
             Calling_Group wnd = new Calling_Group(m_ResourceManager, Calling_Group.GROUP_TYPE.MACRO);
             // The list is passed by reference so the dialog can edit or replace the slot's list in
             // place.
-            wnd.SetMacroList(ref m_MarcoList[mi]);
+            wnd.SetMacroList(ref m_MacroList[mi]);
 
             wnd.ShowDialog();
             wnd.Dispose();
@@ -639,37 +639,37 @@ namespace Remote
             // The debug view is shown before any command is sent.
             m_ShowDebugCallback(Main.SHOW_DEBUG.SHOW);
 
-            for (int i = 0; i < m_MarcoList[mi].Count; i++)
+            for (int i = 0; i < m_MacroList[mi].Count; i++)
             {
-                MACRO_STRUCT marco = m_MarcoList[mi][i];
+                MACRO_STRUCT macro = m_MacroList[mi][i];
 
-                string str_val = MacroEdit.GetMarcoValueString(marco);
+                string str_val = MacroEdit.GetMacroValueString(macro);
 
                 // A copy, so the value set below does not change the shared command table.
-                char[] cmd = (char[])marco.command.Clone();
+                char[] cmd = (char[])macro.command.Clone();
                 char[] res = new char[cmd.Length];
 
                 // For LIST entries string_dict takes precedence over integer_dict. When both are
                 // null, the stored command is sent unchanged. The value string must be a key of
                 // the chosen dictionary.
-                if (marco.type == MACRO_TYPE.LIST)
+                if (macro.type == MACRO_TYPE.LIST)
                 {
-                    if (marco.string_dict != null)
+                    if (macro.string_dict != null)
                     {
-                        Commands.SetCommandValue(ref cmd, marco.string_dict[str_val]);
+                        Commands.SetCommandValue(ref cmd, macro.string_dict[str_val]);
                     }
-                    else if (marco.integer_dict != null)
-                        Commands.SetCommandValue(ref cmd, marco.integer_dict[str_val]);
+                    else if (macro.integer_dict != null)
+                        Commands.SetCommandValue(ref cmd, macro.integer_dict[str_val]);
                 }
-                else if (marco.type == MACRO_TYPE.VALUE)
+                else if (macro.type == MACRO_TYPE.VALUE)
                 {
-                    Commands.SetCommandValue(ref cmd, marco.current_val);
+                    Commands.SetCommandValue(ref cmd, macro.current_val);
                 }
-                else if (marco.type == MACRO_TYPE.TWO_VALUE)
+                else if (macro.type == MACRO_TYPE.TWO_VALUE)
                 {
                     // Packs both values as two decimal digits. For example, 3 and 4 give 34. With
                     // each value limited to 1..9 the result stays between 11 and 99.
-                    Commands.SetCommandValue(ref cmd, marco.current_val * 10 + marco.current_val2);
+                    Commands.SetCommandValue(ref cmd, macro.current_val * 10 + macro.current_val2);
                 }
 
                 

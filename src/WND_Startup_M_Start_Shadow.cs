@@ -62,7 +62,7 @@ namespace Remote
 
         private void textBox_Group_TextChanged(object sender, EventArgs e)
         {
-            Properties.Settings.Default.SYNC_GroupText = (string)textBox_Group.Text;
+            Properties.Settings.Default.SYNC_GroupText = textBox_Group.Text;
             m_WndStartup.SyncData();
         }
         /// <summary>
@@ -70,14 +70,14 @@ namespace Remote
         /// </summary>
         private void checkBox_All_Click(object sender, EventArgs e)
         {
-            Properties.Settings.Default.SYNC_AllChecked = (bool)checkBox_All.Checked;
-            Properties.Settings.Default.SYNC_GroupChecked = (bool)checkBox_Group.Checked;
+            Properties.Settings.Default.SYNC_AllChecked = checkBox_All.Checked;
+            Properties.Settings.Default.SYNC_GroupChecked = checkBox_Group.Checked;
             m_WndStartup.SyncData();
         }
         private void checkBox_Group_Click(object sender, EventArgs e)
         {
-            Properties.Settings.Default.SYNC_AllChecked = (bool)checkBox_All.Checked;
-            Properties.Settings.Default.SYNC_GroupChecked = (bool)checkBox_Group.Checked;
+            Properties.Settings.Default.SYNC_AllChecked = checkBox_All.Checked;
+            Properties.Settings.Default.SYNC_GroupChecked = checkBox_Group.Checked;
             m_WndStartup.SyncData();
         }
 
