@@ -55,23 +55,17 @@ namespace Remote
 			{
 				if (Properties.Settings.Default.IP_GROUP_IP != "")
 				{
-					string[] array = Properties.Settings.Default.IP_GROUP_IP.Split(new char[]
+					string[] ips = Properties.Settings.Default.IP_GROUP_IP.Split(',');
+					if (ips.Length != 0)
 					{
-						','
-					});
-					if (array.Length != 0)
-					{
-						string[] array2 = Properties.Settings.Default.IP_GROUP_ENABLED.Split(new char[]
-						{
-							','
-						});
+						string[] enabled = Properties.Settings.Default.IP_GROUP_ENABLED.Split(',');
 						// The loop runs over the flags, so an address with no flag is never
 						// returned.
-						for (int i = 0; i < array2.Length; i++)
+						for (int i = 0; i < enabled.Length; i++)
 						{
-							if (array2[i] == "T")
+							if (enabled[i] == "T")
 							{
-								list.Add(array[i]);
+								list.Add(ips[i]);
 							}
 						}
 					}
@@ -91,18 +85,12 @@ namespace Remote
 			try
 			{
 				if (Properties.Settings.Default.IP_GROUP_IP != ""
-					&& Properties.Settings.Default.IP_GROUP_IP.Split(new char[]
-					{
-						','
-					}).Length != 0)
+					&& Properties.Settings.Default.IP_GROUP_IP.Split(',').Length != 0)
 				{
-					string[] array = Properties.Settings.Default.IP_GROUP_ENABLED.Split(new char[]
+					string[] enabled = Properties.Settings.Default.IP_GROUP_ENABLED.Split(',');
+					foreach (string item in enabled)
 					{
-						','
-					});
-					foreach (string a in array)
-					{
-						if (a == "T")
+						if (item == "T")
 						{
 							return true;
 						}
@@ -142,25 +130,19 @@ namespace Remote
 		{
 			if (Properties.Settings.Default.IP_GROUP_IP != "")
 			{
-				string[] items = Properties.Settings.Default.IP_GROUP_IP.Split(new char[]
-				{
-					','
-				});
+				string[] items = Properties.Settings.Default.IP_GROUP_IP.Split(',');
 				if (items.Length != 0)
 				{
 					this.checkedListBox_IP.Items.AddRange(items);
 				}
-				string[] array = Properties.Settings.Default.IP_GROUP_ENABLED.Split(new char[]
-				{
-					','
-				});
+				string[] enabled = Properties.Settings.Default.IP_GROUP_ENABLED.Split(',');
 				for (int i = 0; i < this.checkedListBox_IP.Items.Count; i++)
 				{
-					if (i >= array.Length)
+					if (i >= enabled.Length)
 					{
 						break;
 					}
-					this.checkedListBox_IP.SetItemChecked(i, (array[i] == "T"));
+					this.checkedListBox_IP.SetItemChecked(i, (enabled[i] == "T"));
 				}
 			}
 		}
@@ -171,26 +153,26 @@ namespace Remote
 		/// </summary>
 		protected virtual void SaveSetting()
 		{
-			string text = "";
-			string text2 = "";
+			string ip = "";
+			string enabled = "";
 			try
 			{
 				for (int i = 0; i < this.checkedListBox_IP.Items.Count; i++)
 				{
 					if (i > 0)
 					{
-						text += ",";
-						text2 += ",";
+						ip += ",";
+						enabled += ",";
 					}
-					text += this.checkedListBox_IP.Items[i].ToString();
-					text2 += (this.checkedListBox_IP.GetItemChecked(i) ? "T" : "F");
+					ip += this.checkedListBox_IP.Items[i].ToString();
+					enabled += (this.checkedListBox_IP.GetItemChecked(i) ? "T" : "F");
 				}
 			}
 			catch (Exception)
 			{
 			}
-			Properties.Settings.Default.IP_GROUP_IP = text;
-			Properties.Settings.Default.IP_GROUP_ENABLED = text2;
+			Properties.Settings.Default.IP_GROUP_IP = ip;
+			Properties.Settings.Default.IP_GROUP_ENABLED = enabled;
 		}
 
 		/// <summary>
@@ -199,11 +181,8 @@ namespace Remote
 		/// </summary>
 		protected virtual bool CheckAddressValid()
 		{
-			IPAddress iPAddress;
-			return this.textBox_IP.Text.Split(new char[]
-			{
-				'.'
-			}).Length == 4 && IPAddress.TryParse(this.textBox_IP.Text, out iPAddress);
+			IPAddress ip;
+			return this.textBox_IP.Text.Split('.').Length == 4 && IPAddress.TryParse(this.textBox_IP.Text, out ip);
 		}
 
 		protected virtual void ShowAddressError()
@@ -314,18 +293,17 @@ namespace Remote
 		{
 			try
 			{
-				int num = this.checkedListBox_IP.SelectedIndex;
-				string item = this.checkedListBox_IP.SelectedItem.ToString();
-				this.checkedListBox_IP.Items.RemoveAt(num);
+				int index = this.checkedListBox_IP.SelectedIndex;
+				this.checkedListBox_IP.Items.RemoveAt(index);
 				// Keeps the selection at the same position, or on the last item when the last one
 				// was removed: removing index 2 of 3 selects index 1.
 				if (this.checkedListBox_IP.Items.Count > 0)
 				{
-					if (num >= this.checkedListBox_IP.Items.Count)
+					if (index >= this.checkedListBox_IP.Items.Count)
 					{
-						num = this.checkedListBox_IP.Items.Count - 1;
+						index = this.checkedListBox_IP.Items.Count - 1;
 					}
-					this.checkedListBox_IP.SelectedIndex = num;
+					this.checkedListBox_IP.SelectedIndex = index;
 				}
 			}
 			catch (Exception)
