@@ -46,16 +46,16 @@ namespace Remote
             m_UpdateList = list;
         }
 
-        private void Calling_IPgroup_Load(object sender, EventArgs e)
+        private void Calling_Group_Load(object sender, EventArgs e)
         {
             // 7.5 / 10 gives 0.75 opacity.
-            Opacity = (double)(7.5 / 10);
+            Opacity = 7.5 / 10;
 
             //위치를 약간 壯횞리기 위한 처리
             Location = new Point(Left, Top - 13);
         }
 
-        private void Calling_IPgroup_Shown(object sender, EventArgs e)
+        private void Calling_Group_Shown(object sender, EventArgs e)
         {
             if (m_GroupType == GROUP_TYPE.IP)
             {
@@ -117,8 +117,8 @@ namespace Remote
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Calling_IPgroup";
-            this.Load += new System.EventHandler(this.Calling_IPgroup_Load);
-            this.Shown += new System.EventHandler(this.Calling_IPgroup_Shown);
+            this.Load += new System.EventHandler(this.Calling_Group_Load);
+            this.Shown += new System.EventHandler(this.Calling_Group_Shown);
             this.ResumeLayout(false);
         }
     }

@@ -259,7 +259,7 @@ namespace Remote {
         /// </summary>
         protected virtual void Picture_Minus_MouseDown(object sender, MouseEventArgs e) {
             if (m_bEnabled) {
-                (sender as PictureBox).Image = (System.Drawing.Image)Remote.Properties.Resources.decrease_on;
+                (sender as PictureBox).Image = Remote.Properties.Resources.decrease_on;
                 m_Value--;
                 UpdateValue();
             }
@@ -267,19 +267,19 @@ namespace Remote {
 
         protected virtual void Picture_Minus_MouseUp(object sender, MouseEventArgs e) {
             if (m_bEnabled) {
-                (sender as PictureBox).Image = (System.Drawing.Image)Remote.Properties.Resources.decrease_off;
+                (sender as PictureBox).Image = Remote.Properties.Resources.decrease_off;
             }
         }
 
         protected virtual void Picture_Minus_MouseLeave(object sender, EventArgs e) {
             if (m_bEnabled) {
-                (sender as PictureBox).Image = (System.Drawing.Image)Remote.Properties.Resources.decrease_off;
+                (sender as PictureBox).Image = Remote.Properties.Resources.decrease_off;
             }
         }
 
         protected virtual void Picture_Plus_MouseDown(object sender, MouseEventArgs e) {
             if (m_bEnabled) {
-                (sender as PictureBox).Image = (System.Drawing.Image)Remote.Properties.Resources.Increase_on;
+                (sender as PictureBox).Image = Remote.Properties.Resources.Increase_on;
                 m_Value++;
                 UpdateValue();
             }
@@ -287,13 +287,13 @@ namespace Remote {
 
         protected virtual void Picture_Plus_MouseUp(object sender, MouseEventArgs e) {
             if (m_bEnabled) {
-                (sender as PictureBox).Image = (System.Drawing.Image)Remote.Properties.Resources.Increase_off;
+                (sender as PictureBox).Image = Remote.Properties.Resources.Increase_off;
             }
         }
 
         protected virtual void Picture_Plus_MouseLeave(object sender, EventArgs e) {
             if (m_bEnabled) {
-                (sender as PictureBox).Image = (System.Drawing.Image)Remote.Properties.Resources.Increase_off;
+                (sender as PictureBox).Image = Remote.Properties.Resources.Increase_off;
             }
         }
     }
@@ -336,7 +336,7 @@ namespace Remote {
         /// </summary>
         protected override void Picture_Minus_MouseDown(object sender, MouseEventArgs e) {
             if (m_bEnabled) {
-                (sender as PictureBox).Image = (System.Drawing.Image)Remote.Properties.Resources.decrease_on;
+                (sender as PictureBox).Image = Remote.Properties.Resources.decrease_on;
                 char[] response;
                 if (!m_bValueRead) {
                     if (!m_IssueCommandCallback(m_GetCommand, out response,
@@ -370,7 +370,7 @@ namespace Remote {
         /// </summary>
         protected override void Picture_Plus_MouseDown(object sender, MouseEventArgs e) {
             if (m_bEnabled) {
-                (sender as PictureBox).Image = (System.Drawing.Image)Remote.Properties.Resources.Increase_on;
+                (sender as PictureBox).Image = Remote.Properties.Resources.Increase_on;
                 char[] response;
                 if (!m_bValueRead) {
                     if (!m_IssueCommandCallback(m_GetCommand, out response,
