@@ -220,7 +220,7 @@ namespace Remote
 
                 CheckButtonStatus();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
 
@@ -249,7 +249,7 @@ namespace Remote
         /// </summary>
         private void UpdateItemByMacro()
         {
-            WND_Setting_M_Macro.MACRO_STRUCT ms = WND_Setting_M_Macro.DICT_MACRO[comboBox_MacroItem.Text.ToString()];
+            WND_Setting_M_Macro.MACRO_STRUCT ms = WND_Setting_M_Macro.DICT_MACRO[comboBox_MacroItem.Text];
 
             switch (ms.type)
             {
@@ -319,7 +319,7 @@ namespace Remote
         {
             try
             {
-                WND_Setting_M_Macro.MACRO_STRUCT ms = WND_Setting_M_Macro.DICT_MACRO[comboBox_MacroItem.Text.ToString()];
+                WND_Setting_M_Macro.MACRO_STRUCT ms = WND_Setting_M_Macro.DICT_MACRO[comboBox_MacroItem.Text];
                 
                 switch (ms.type)
                 {
@@ -463,7 +463,7 @@ namespace Remote
                     pb.Image = DICT_PIC_ON_IMAGES[pb];
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -475,7 +475,7 @@ namespace Remote
                 PictureBox pb = (PictureBox)sender;
                 pb.Image = DICT_PIC_OFF_IMAGES[pb];
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
