@@ -216,7 +216,7 @@ namespace Remote
         public void SetDefaultComPort(int port)
         {
             // NumericUpDown throws if the port is outside 1 to 99.
-            numericUpDown_COM.Value = (decimal)port;
+            numericUpDown_COM.Value = port;
         }
         #endregion
         #region DataGridView

@@ -135,7 +135,7 @@ namespace Remote
 
         }
 
-        Main.PRODUCT_CHANGE_CALLBACK m_ProductChangeCallbak = null;
+        Main.PRODUCT_CHANGE_CALLBACK m_ProductChangeCallback = null;
         Main.CONNECT_CHANGE_CALLBACK m_ConnectChangeCallback = null;
 
         public WND_MAIN_StartUp(Main.ISSUE_COMMAND issue_cmd_cb,
@@ -151,7 +151,7 @@ namespace Remote
             m_Wnd_M_Start = new WND_Startup_M_Start(issue_cmd_cb, group_cb, is_group_cb);
             m_Wnd_P_Start = new WND_Startup_P_Start(issue_cmd_cb, group_cb, is_group_cb);
             m_Wnd_Serial = new WND_Startup_Serial(update_debug_cb);
-            m_ProductChangeCallbak = product_cb;
+            m_ProductChangeCallback = product_cb;
             m_ConnectChangeCallback = connect_cb;
             
         }
@@ -378,7 +378,7 @@ namespace Remote
             m_Wnd_Serial.RefreshSerial();
             m_Wnd_TCP.RefreshTCP();
 
-            m_ProductChangeCallbak();
+            m_ProductChangeCallback();
             // Runs last so the enable rules are reapplied after the active page was reset.
             ConnectStatusChangeCallback();
         }

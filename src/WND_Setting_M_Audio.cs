@@ -94,14 +94,14 @@ namespace Remote {
 
             // Every slide bar starts at 0..100. SetCommandForButton narrows the range per product
             // family.
-            sb_Bass = new CustomSlideBar(pictureBox_Bar_Bass, pictureBox_Arrow_Bass, DEFAULT_SETTING_VALUE, 0, 100, label_Value_Bass, pictureBox_Minus_Bass, pictureBox_Plus_Bass, CustomSlideBar.BAR_TYPE.BAR1);
-            sb_Treble = new CustomSlideBar(pictureBox_Bar_Treble, pictureBox_Arrow_Treble, DEFAULT_SETTING_VALUE, 0, 100, label_Value_Treble, pictureBox_Minus_Treble, pictureBox_Plus_Treble, CustomSlideBar.BAR_TYPE.BAR1);
-            sb_Balance = new CustomSlideBar(pictureBox_Bar_Balance, pictureBox_Arrow_Balance, DEFAULT_SETTING_VALUE, 0, 100, label_Value_Balance, pictureBox_Minus_Balance, pictureBox_Plus_Balance, CustomSlideBar.BAR_TYPE.BAR1);
-            sb_Volume = new CustomSlideBar(pictureBox_Bar_Volume, pictureBox_Arrow_Volume, DEFAULT_SETTING_VALUE, 0, 100, label_Value_Volume, pictureBox_Minus_Volume, pictureBox_Plus_Volume, CustomSlideBar.BAR_TYPE.BAR1);
+            sb_Bass = new CustomSlideBar(pictureBox_Bar_Bass, pictureBox_Arrow_Bass, DEFAULT_SETTING_VALUE, M_MIN_BASS, M_MAX_BASS, label_Value_Bass, pictureBox_Minus_Bass, pictureBox_Plus_Bass, CustomSlideBar.BAR_TYPE.BAR1);
+            sb_Treble = new CustomSlideBar(pictureBox_Bar_Treble, pictureBox_Arrow_Treble, DEFAULT_SETTING_VALUE, M_MIN_TREBLE, M_MAX_TREBLE, label_Value_Treble, pictureBox_Minus_Treble, pictureBox_Plus_Treble, CustomSlideBar.BAR_TYPE.BAR1);
+            sb_Balance = new CustomSlideBar(pictureBox_Bar_Balance, pictureBox_Arrow_Balance, DEFAULT_SETTING_VALUE, M_MIN_BALANCE, M_MAX_BALANCE, label_Value_Balance, pictureBox_Minus_Balance, pictureBox_Plus_Balance, CustomSlideBar.BAR_TYPE.BAR1);
+            sb_Volume = new CustomSlideBar(pictureBox_Bar_Volume, pictureBox_Arrow_Volume, DEFAULT_SETTING_VALUE, M_MIN_VOLUME, M_MAX_VOLUME, label_Value_Volume, pictureBox_Minus_Volume, pictureBox_Plus_Volume, CustomSlideBar.BAR_TYPE.BAR1);
             // Shares every picture box and label with sb_Volume, so only one of the two may be
             // enabled at a time. SetCommandForButton switches between them per product family. Its
-            // range is 0..P_MAX_VOLUME (0..20), and the starting 10 equals P_DEFAULT_VOLUME.
-            sbro_Volume = new ReadOnlySlideBar(pictureBox_Bar_Volume, pictureBox_Arrow_Volume, 10, 0, P_MAX_VOLUME, label_Value_Volume, pictureBox_Minus_Volume, pictureBox_Plus_Volume, m_IssueCommandCallback, CustomSlideBar.BAR_TYPE.BAR1);
+            // range and starting value are P's.
+            sbro_Volume = new ReadOnlySlideBar(pictureBox_Bar_Volume, pictureBox_Arrow_Volume, P_DEFAULT_VOLUME, P_MIN_VOLUME, P_MAX_VOLUME, label_Value_Volume, pictureBox_Minus_Volume, pictureBox_Plus_Volume, m_IssueCommandCallback, CustomSlideBar.BAR_TYPE.BAR1);
             // P volume is read and stepped with these get/inc/dec commands, which is why the P
             // layout hides the volume Set button.
             sbro_Volume.SetGetIncDecCommand(Commands.P_GET_VOLUME, Commands.P_VOLUME_INC, Commands.P_VOLUME_DEC);
