@@ -629,31 +629,30 @@ namespace Remote
                         pictureBox_Set_Contrast.Visible =
                             pictureBox_Set_Brightness.Visible = true;
 
-                        bool bShow;
                         this.label_Sharpness.Visible = this.label_Value_Sharpness.Visible =
-                            this.pictureBox_Get_Sharpness.Visible = this.pictureBox_Set_Sharpness.Visible = bShow = true;
+                            this.pictureBox_Get_Sharpness.Visible = this.pictureBox_Set_Sharpness.Visible = true;
                         this.pictureBox_Minus_Sharpness.Visible = this.pictureBox_Bar_Sharpness.Visible =
-                            this.pictureBox_Arrow_Sharpness.Visible = this.pictureBox_Plus_Sharpness.Visible = bShow = true;
+                            this.pictureBox_Arrow_Sharpness.Visible = this.pictureBox_Plus_Sharpness.Visible = true;
                         this.label_Backlight.Visible = this.label_Value_Backlight.Visible =
-                            this.pictureBox_Get_Backlight.Visible = this.pictureBox_Set_Backlight.Visible = bShow = true;
+                            this.pictureBox_Get_Backlight.Visible = this.pictureBox_Set_Backlight.Visible = true;
                         this.pictureBox_Minus_Backlight.Visible = this.pictureBox_Bar_Backlight.Visible =
-                            this.pictureBox_Arrow_Backlight.Visible = this.pictureBox_Plus_Backlight.Visible = bShow = true;
+                            this.pictureBox_Arrow_Backlight.Visible = this.pictureBox_Plus_Backlight.Visible = true;
                         this.label_Color.Visible = this.label_Value_Color.Visible =
-                            this.pictureBox_Get_Color.Visible = this.pictureBox_Set_Color.Visible = bShow = true;
+                            this.pictureBox_Get_Color.Visible = this.pictureBox_Set_Color.Visible = true;
                         this.pictureBox_Minus_Color.Visible = this.pictureBox_Bar_Color.Visible =
-                            this.pictureBox_Arrow_Color.Visible = this.pictureBox_Plus_Color.Visible = bShow = true;
+                            this.pictureBox_Arrow_Color.Visible = this.pictureBox_Plus_Color.Visible = true;
                         this.label_Tint.Visible = this.label_Value_Tint.Visible = 
-                            this.pictureBox_Get_Tint.Visible = this.pictureBox_Set_Tint.Visible = bShow = true;
+                            this.pictureBox_Get_Tint.Visible = this.pictureBox_Set_Tint.Visible = true;
                         this.pictureBox_Minus_Tint.Visible = this.pictureBox_Bar_Tint.Visible =
-                            this.pictureBox_Arrow_Tint.Visible = this.pictureBox_Plus_Tint.Visible = bShow = true;
+                            this.pictureBox_Arrow_Tint.Visible = this.pictureBox_Plus_Tint.Visible = true;
 
-                        this.label_Brightness.Visible = this.label_Value_Brightness.Visible = this.pictureBox_Get_Brightness.Visible = bShow = true;
-                        this.label_Contrast.Visible = this.label_Value_Contrast.Visible = this.pictureBox_Get_Contrast.Visible = bShow = true;
+                        this.label_Brightness.Visible = this.label_Value_Brightness.Visible = this.pictureBox_Get_Brightness.Visible = true;
+                        this.label_Contrast.Visible = this.label_Value_Contrast.Visible = this.pictureBox_Get_Contrast.Visible = true;
 
 
                         // Color mode, picture size
-                        this.label_ColorMode.Visible = this.comboBox_ColorMode.Visible = this.pictureBox_Set_ColorMode.Visible = bShow = true;
-                        this.label_PictureSize.Visible = this.comboBox_PictureSize.Visible = this.pictureBox_Set_PictureSize.Visible = bShow = true;
+                        this.label_ColorMode.Visible = this.comboBox_ColorMode.Visible = this.pictureBox_Set_ColorMode.Visible = true;
+                        this.label_PictureSize.Visible = this.comboBox_PictureSize.Visible = this.pictureBox_Set_PictureSize.Visible = true;
 
                         // In this branch every row is usable, so the note is hidden.
                         this.label_Note.Visible = false;
@@ -703,35 +702,34 @@ namespace Remote
                         pictureBox_Set_Contrast.Visible =
                             pictureBox_Set_Brightness.Visible = true;
 
-                        bool bShow;
                         // Sharpness, backlight, color and tint are hidden as whole rows: label,
                         // value, bar, arrow, minus/plus and get/set boxes.
                         this.label_Sharpness.Visible = this.label_Value_Sharpness.Visible =
-                            this.pictureBox_Get_Sharpness.Visible = this.pictureBox_Set_Sharpness.Visible = bShow = false;
+                            this.pictureBox_Get_Sharpness.Visible = this.pictureBox_Set_Sharpness.Visible = false;
                         this.pictureBox_Minus_Sharpness.Visible = this.pictureBox_Bar_Sharpness.Visible =
-                            this.pictureBox_Arrow_Sharpness.Visible = this.pictureBox_Plus_Sharpness.Visible = bShow = false;
+                            this.pictureBox_Arrow_Sharpness.Visible = this.pictureBox_Plus_Sharpness.Visible = false;
                         this.label_Backlight.Visible = this.label_Value_Backlight.Visible =
-                            this.pictureBox_Get_Backlight.Visible = this.pictureBox_Set_Backlight.Visible = bShow = false;
+                            this.pictureBox_Get_Backlight.Visible = this.pictureBox_Set_Backlight.Visible = false;
                         this.pictureBox_Minus_Backlight.Visible = this.pictureBox_Bar_Backlight.Visible =
-                            this.pictureBox_Arrow_Backlight.Visible = this.pictureBox_Plus_Backlight.Visible = bShow = false;
+                            this.pictureBox_Arrow_Backlight.Visible = this.pictureBox_Plus_Backlight.Visible = false;
                         this.label_Color.Visible = this.label_Value_Color.Visible =
-                            this.pictureBox_Get_Color.Visible = this.pictureBox_Set_Color.Visible = bShow = false;
+                            this.pictureBox_Get_Color.Visible = this.pictureBox_Set_Color.Visible = false;
                         this.pictureBox_Minus_Color.Visible = this.pictureBox_Bar_Color.Visible =
-                            this.pictureBox_Arrow_Color.Visible = this.pictureBox_Plus_Color.Visible = bShow = false;
+                            this.pictureBox_Arrow_Color.Visible = this.pictureBox_Plus_Color.Visible = false;
                         this.label_Tint.Visible = this.label_Value_Tint.Visible =
-                            this.pictureBox_Get_Tint.Visible = this.pictureBox_Set_Tint.Visible = bShow = false;
+                            this.pictureBox_Get_Tint.Visible = this.pictureBox_Set_Tint.Visible = false;
                         this.pictureBox_Minus_Tint.Visible = this.pictureBox_Bar_Tint.Visible =
-                            this.pictureBox_Arrow_Tint.Visible = this.pictureBox_Plus_Tint.Visible = bShow = false;
+                            this.pictureBox_Arrow_Tint.Visible = this.pictureBox_Plus_Tint.Visible = false;
 
                         // Contrast and brightness stay on for every product type, so they are the
                         // only rows the P9 commands drive.
-                        this.label_Brightness.Visible = this.label_Value_Brightness.Visible = this.pictureBox_Get_Brightness.Visible = bShow = true;
-                        this.label_Contrast.Visible = this.label_Value_Contrast.Visible = this.pictureBox_Get_Contrast.Visible = bShow = true;
+                        this.label_Brightness.Visible = this.label_Value_Brightness.Visible = this.pictureBox_Get_Brightness.Visible = true;
+                        this.label_Contrast.Visible = this.label_Value_Contrast.Visible = this.pictureBox_Get_Contrast.Visible = true;
 
 
                         // Color mode, picture size
-                        this.label_ColorMode.Visible = this.comboBox_ColorMode.Visible = this.pictureBox_Set_ColorMode.Visible = bShow = false;
-                        this.label_PictureSize.Visible = this.comboBox_PictureSize.Visible = this.pictureBox_Set_PictureSize.Visible = bShow = false;
+                        this.label_ColorMode.Visible = this.comboBox_ColorMode.Visible = this.pictureBox_Set_ColorMode.Visible = false;
+                        this.label_PictureSize.Visible = this.comboBox_PictureSize.Visible = this.pictureBox_Set_PictureSize.Visible = false;
 
                         // The note takes the slot of the hidden sharpness row, just below
                         // brightness. This replaces its designer position near the bottom of the
@@ -783,7 +781,7 @@ namespace Remote
             //// ColorMode
             Commands.ComboBoxSetItems(this.comboBox_ColorMode, Commands.COLOR_MODE_LIST, m_ResourceManager);
             // PictureSize
-            Commands.ComboBoxSetItems(this.comboBox_PictureSize, Commands.PICTURE_SIZE_LIST, m_ResourceManager); ;
+            Commands.ComboBoxSetItems(this.comboBox_PictureSize, Commands.PICTURE_SIZE_LIST, m_ResourceManager);
 
             //// Set tooltip
             String str_tooltip_get = m_ResourceManager.GetString("STR_GET");
