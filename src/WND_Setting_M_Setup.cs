@@ -73,35 +73,35 @@ namespace Remote
             this.BackColor = Color.Transparent;
 
             Image imgGetGray = Properties.Resources.Get_gray;
-            Image imgGetGreen = Properties.Resources.Get_orange;
-            Image imgGetRed = Properties.Resources.Get_green;
-            Image imgGetOrange = Properties.Resources.Get_red;
+            Image imgGetOrange = Properties.Resources.Get_orange;
+            Image imgGetGreen = Properties.Resources.Get_green;
+            Image imgGetRed = Properties.Resources.Get_red;
             Image imgSetGray = Properties.Resources.Set_gray;
-            Image imgSetGreen = Properties.Resources.Set_orange;
-            Image imgSetRed = Properties.Resources.Set_green;
-            Image imgSetOrange = Properties.Resources.Set_red;
+            Image imgSetOrange = Properties.Resources.Set_orange;
+            Image imgSetGreen = Properties.Resources.Set_green;
+            Image imgSetRed = Properties.Resources.Set_red;
             // Each button wraps an existing designer PictureBox and shares the same four images
             // and both callbacks. With the parameterless constructor both callbacks are null.
-            btnOSDLanguage_Set = new SetComboBoxButton(pictureBox_OSDLanguage_Set, imgSetGray, imgSetGreen, imgSetRed, imgSetOrange, null, this.m_IssueCommandCallback, this.comboBox_OSDLanguage, this.m_IsAllOrGroupCallback);
-            btnPowerLock_Set = new SetComboBoxButton(pictureBox_PowerLock_Set, imgSetGray, imgSetGreen, imgSetRed, imgSetOrange, null, this.m_IssueCommandCallback, this.comboBox_PowerLock, this.m_IsAllOrGroupCallback);
-            btnButtonLock_Set = new SetComboBoxButton(pictureBox_ButtonLock_Set, imgSetGray, imgSetGreen, imgSetRed, imgSetOrange, null, this.m_IssueCommandCallback, this.comboBox_ButtonLock, this.m_IsAllOrGroupCallback);
-            btnMenuLock_Set = new SetComboBoxButton(pictureBox_MenuLock_Set, imgSetGray, imgSetGreen, imgSetRed, imgSetOrange, null, this.m_IssueCommandCallback, this.comboBox_MenuLock, this.m_IsAllOrGroupCallback);
-            btnRemoteControl_Set = new SetComboBoxButton(pictureBox_RemoteControl_Set, imgSetGray, imgSetGreen, imgSetRed, imgSetOrange, null, this.m_IssueCommandCallback, this.comboBox_RemoteControl, this.m_IsAllOrGroupCallback);
-            btnSetupWizard_Set = new SetComboBoxButton(pictureBox_SetupWizard_Set, imgSetGray, imgSetGreen, imgSetRed, imgSetOrange, null, this.m_IssueCommandCallback, this.comboBox_SetupWizard, this.m_IsAllOrGroupCallback);
+            btnOSDLanguage_Set = new SetComboBoxButton(pictureBox_OSDLanguage_Set, imgSetGray, imgSetOrange, imgSetGreen, imgSetRed, null, this.m_IssueCommandCallback, this.comboBox_OSDLanguage, this.m_IsAllOrGroupCallback);
+            btnPowerLock_Set = new SetComboBoxButton(pictureBox_PowerLock_Set, imgSetGray, imgSetOrange, imgSetGreen, imgSetRed, null, this.m_IssueCommandCallback, this.comboBox_PowerLock, this.m_IsAllOrGroupCallback);
+            btnButtonLock_Set = new SetComboBoxButton(pictureBox_ButtonLock_Set, imgSetGray, imgSetOrange, imgSetGreen, imgSetRed, null, this.m_IssueCommandCallback, this.comboBox_ButtonLock, this.m_IsAllOrGroupCallback);
+            btnMenuLock_Set = new SetComboBoxButton(pictureBox_MenuLock_Set, imgSetGray, imgSetOrange, imgSetGreen, imgSetRed, null, this.m_IssueCommandCallback, this.comboBox_MenuLock, this.m_IsAllOrGroupCallback);
+            btnRemoteControl_Set = new SetComboBoxButton(pictureBox_RemoteControl_Set, imgSetGray, imgSetOrange, imgSetGreen, imgSetRed, null, this.m_IssueCommandCallback, this.comboBox_RemoteControl, this.m_IsAllOrGroupCallback);
+            btnSetupWizard_Set = new SetComboBoxButton(pictureBox_SetupWizard_Set, imgSetGray, imgSetOrange, imgSetGreen, imgSetRed, null, this.m_IssueCommandCallback, this.comboBox_SetupWizard, this.m_IsAllOrGroupCallback);
 
-            btnPowerLock_Get = new GetComboBoxButton(pictureBox_PowerLock_Get, imgGetGray, imgGetGreen, imgGetRed, imgGetOrange, null, this.m_IssueCommandCallback, this.comboBox_PowerLock, this.m_IsAllOrGroupCallback);
-            btnButtonLock_Get = new GetComboBoxButton(pictureBox_ButtonLock_Get, imgGetGray, imgGetGreen, imgGetRed, imgGetOrange, null, this.m_IssueCommandCallback, this.comboBox_ButtonLock, this.m_IsAllOrGroupCallback);
-            btnMenuLock_Get = new GetComboBoxButton(pictureBox_MenuLock_Get, imgGetGray, imgGetGreen, imgGetRed, imgGetOrange, null, this.m_IssueCommandCallback, this.comboBox_MenuLock, this.m_IsAllOrGroupCallback);
-            btnRemoteControl_Get = new GetComboBoxButton(pictureBox_RemoteControl_Get, imgGetGray, imgGetGreen, imgGetRed, imgGetOrange, null, this.m_IssueCommandCallback, this.comboBox_RemoteControl, this.m_IsAllOrGroupCallback);
-            btnSetupWizard_Get = new GetComboBoxButton(pictureBox_SetupWizard_Get, imgGetGray, imgGetGreen, imgGetRed, imgGetOrange, null, this.m_IssueCommandCallback, this.comboBox_SetupWizard, this.m_IsAllOrGroupCallback);
+            btnPowerLock_Get = new GetComboBoxButton(pictureBox_PowerLock_Get, imgGetGray, imgGetOrange, imgGetGreen, imgGetRed, null, this.m_IssueCommandCallback, this.comboBox_PowerLock, this.m_IsAllOrGroupCallback);
+            btnButtonLock_Get = new GetComboBoxButton(pictureBox_ButtonLock_Get, imgGetGray, imgGetOrange, imgGetGreen, imgGetRed, null, this.m_IssueCommandCallback, this.comboBox_ButtonLock, this.m_IsAllOrGroupCallback);
+            btnMenuLock_Get = new GetComboBoxButton(pictureBox_MenuLock_Get, imgGetGray, imgGetOrange, imgGetGreen, imgGetRed, null, this.m_IssueCommandCallback, this.comboBox_MenuLock, this.m_IsAllOrGroupCallback);
+            btnRemoteControl_Get = new GetComboBoxButton(pictureBox_RemoteControl_Get, imgGetGray, imgGetOrange, imgGetGreen, imgGetRed, null, this.m_IssueCommandCallback, this.comboBox_RemoteControl, this.m_IsAllOrGroupCallback);
+            btnSetupWizard_Get = new GetComboBoxButton(pictureBox_SetupWizard_Get, imgGetGray, imgGetOrange, imgGetGreen, imgGetRed, null, this.m_IssueCommandCallback, this.comboBox_SetupWizard, this.m_IsAllOrGroupCallback);
 
-            btnRestoreDefault_Set = new PassFailCommandButton(pictureBox_RestoreDefault_Set, imgSetGray, imgSetGreen, imgSetRed, imgSetOrange, null, this.m_IssueCommandCallback, this.m_IsAllOrGroupCallback);
-            btnAck_Get = new PassFailCommandButton(pictureBox_Ack_Get, imgGetGray, imgGetGreen, imgGetRed, imgGetOrange, null, this.m_IssueCommandCallback, this.m_IsAllOrGroupCallback);
-            btnAck_Set = new PassFailCommandButton(pictureBox_Ack_Set, imgSetGray, imgSetGreen, imgSetRed, imgSetOrange, null, this.m_IssueCommandCallback, this.m_IsAllOrGroupCallback);
+            btnRestoreDefault_Set = new PassFailCommandButton(pictureBox_RestoreDefault_Set, imgSetGray, imgSetOrange, imgSetGreen, imgSetRed, null, this.m_IssueCommandCallback, this.m_IsAllOrGroupCallback);
+            btnAck_Get = new PassFailCommandButton(pictureBox_Ack_Get, imgGetGray, imgGetOrange, imgGetGreen, imgGetRed, null, this.m_IssueCommandCallback, this.m_IsAllOrGroupCallback);
+            btnAck_Set = new PassFailCommandButton(pictureBox_Ack_Set, imgSetGray, imgSetOrange, imgSetGreen, imgSetRed, null, this.m_IssueCommandCallback, this.m_IsAllOrGroupCallback);
             // The value sent comes from the NumericUpDown, which the designer limits to 1 through
             // 999.
-            btnDTVChannel_Set = new SetNumbericButton(pictureBox_DTVChannel_Set, imgSetGray, imgSetGreen, imgSetRed, imgSetOrange, null, this.m_IssueCommandCallback, this.numericUpDown_DTVChannel, null, this.m_IsAllOrGroupCallback);
-            btnATVChannel_Set = new SetNumbericButton(pictureBox_ATVChannel_Set, imgSetGray, imgSetGreen, imgSetRed, imgSetOrange, null, this.m_IssueCommandCallback, this.numericUpDown_ATVChannel, null, this.m_IsAllOrGroupCallback);
+            btnDTVChannel_Set = new SetNumbericButton(pictureBox_DTVChannel_Set, imgSetGray, imgSetOrange, imgSetGreen, imgSetRed, null, this.m_IssueCommandCallback, this.numericUpDown_DTVChannel, null, this.m_IsAllOrGroupCallback);
+            btnATVChannel_Set = new SetNumbericButton(pictureBox_ATVChannel_Set, imgSetGray, imgSetOrange, imgSetGreen, imgSetRed, null, this.m_IssueCommandCallback, this.numericUpDown_ATVChannel, null, this.m_IsAllOrGroupCallback);
 
             // Clearing first keeps a repeated Load from adding the buttons twice.
             ALL_SET_BUTTONS.Clear();
