@@ -647,7 +647,7 @@ namespace Remote
 
                 // A copy, so the value set below does not change the shared command table.
                 char[] cmd = (char[])macro.command.Clone();
-                char[] res = new char[cmd.Length];
+                char[] res;
 
                 // For LIST entries string_dict takes precedence over integer_dict. When both are
                 // null, the stored command is sent unchanged. The value string must be a key of
